@@ -1,0 +1,421 @@
+using System;
+using System.Collections.Generic;
+using System.Net.NetworkInformation;
+using System.Runtime.InteropServices;
+using System.Text;
+
+namespace EETHelper
+{
+    using ConnectionModes;
+    using EETHelper.EET;
+    using TextResources;
+
+    [ComVisible(true)]
+    public class EETCommander
+    {
+        private const string URL_PRODUCTION = @"https://prod.eet.cz:443/eet/services/EETServiceSOAP/v3";
+        private const string URL_PROD_HAVARIJNI = @"https://pg.eet.cz:443/eet/services/EETServiceSOAP/v3";
+        private const string MSG_CERTIFICATE = "F001 Problém při práci s certifikátem # {0}";
+        private const string MSG_NO_CONNECTION = "F002 Nefunkční internetové připojení.#";
+        private const string MSG_SEND_EXCEPTION = "F003 Výjimka při odesílání:# {0} #";
+        private const string MSG_VALIDATION = "F004 Chyby při validaci odpovědi: #";
+
+        private int timeout = 10;
+        private int repeat = 1;
+        private bool CheckIC = true;
+        private string sTrzba = String.Empty;
+        private ReceiptClient m_spHandle;
+        private string proxy = String.Empty;
+        private int proxyPort = 80;
+
+
+        private bool timeLoger = false;
+
+        private bool CheckNetworkIfChanged()
+        {
+            return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
+        }
+
+        private bool isConnectedEET()
+        {
+            if (this.CheckIC == false)
+            {
+                return true;
+            }
+            return this.pingByFikReturn();
+        }
+
+        private bool pingByFikReturn()
+        {
+            Ping pingSender = new Ping();
+            byte[] buffer = new byte[32];
+            PingOptions options = new PingOptions();
+            try
+            {
+                PingReply reply = pingSender.Send(StringTable.TextSlot41(), 1500, buffer, options);
+                if ((reply != null) && (reply.Status == IPStatus.Success))
+                {
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            return false;
+        }
+
+        public bool CreateAndSendTransaction(bool bProduction, string sURL, string sCestaCert, string sHesloCert, bool bPrvniZaslani, bool bOvereni, string sDicPopl, string sDicPover, int iProvozovna, string sPokladna, string sOznacUctenky, DateTime dDatumTrzby, decimal CelkemTrzba, bool bMimoDPH, decimal MimoDPH, bool bDPH, decimal ZaklDPHz, decimal DPHz, decimal ZaklDPHs, decimal DPHs, decimal ZaklDPHt, decimal DPHt, decimal CelkemCest, decimal CelkemPouzitZ, decimal CelkemPouzitS, decimal CelkemPouzitT, decimal CelkemKCerpani, decimal CelkemKZuct, bool bRezimZjedn, out string sUUID, out DateTime dDatumOdesl, out string sPKP, out string sBKP, out string sFIK, out string sOdpoved, out string sHlaseni)
+        {
+            sBKP = String.Empty;
+            sPKP = String.Empty;
+            sUUID = String.Empty;
+            sFIK = String.Empty;
+            sOdpoved = string.Empty;
+            sHlaseni = String.Empty;
+            dDatumOdesl = new DateTime(2000, 1, 1);
+
+            this.m_spHandle = new ReceiptClient()
+            {
+                TimeoutSeconds = this.timeout,
+                ProxyHost = this.proxy,
+                ProxyPort = this.proxyPort
+            };
+            if ((sURL == String.Empty) || (sURL == null))
+                this.m_spHandle.ServiceUrl = bProduction ? StringTable.TextSlot43() : StringTable.TextSlot42();
+            else
+                this.m_spHandle.ServiceUrl = sURL;
+            try
+            {
+                this.m_spHandle.LoadCertificateFile(sCestaCert, sHesloCert);
+            }
+            catch (Exception ex)
+            {
+                sHlaseni = String.Format(StringTable.TextSlot44(), ex.Message);
+                return false;
+            }
+
+            //Generovani UUID zpravy
+            this.m_spHandle.RequestHeader.uuid_zpravy = this.m_spHandle.NewMessageUuid();
+            sUUID = this.m_spHandle.RequestHeader.uuid_zpravy;
+            //Generovani Data odeslani
+            this.m_spHandle.RequestHeader.dat_odesl = this.m_spHandle.ToLocalTime(DateTime.Now);
+            dDatumOdesl = this.m_spHandle.RequestHeader.dat_odesl;
+
+            this.m_spHandle.RequestHeader.prvni_zaslani = bPrvniZaslani;
+            this.m_spHandle.RequestHeader.overeniSpecified = true;
+            this.m_spHandle.RequestHeader.overeni = bOvereni;
+            if (sDicPopl != string.Empty) { this.m_spHandle.RequestData.dic_popl = sDicPopl; }
+            if (sDicPover != string.Empty) { this.m_spHandle.RequestData.dic_poverujiciho = sDicPover; }
+            this.m_spHandle.RequestData.id_provoz = iProvozovna;
+            this.m_spHandle.RequestData.id_pokl = sPokladna;
+
+            this.m_spHandle.RequestData.rezim = bRezimZjedn ? 1 : 0;
+
+            this.m_spHandle.RequestData.porad_cis = sOznacUctenky;
+            this.m_spHandle.RequestData.dat_trzby = this.m_spHandle.ToLocalTime(dDatumTrzby);
+            this.m_spHandle.RequestData.celk_trzba = this.m_spHandle.ToMinorUnits(CelkemTrzba);
+            if (bDPH)
+            {
+                this.m_spHandle.RequestData.zakl_nepodl_dphSpecified = bMimoDPH;
+                this.m_spHandle.RequestData.zakl_nepodl_dph = this.m_spHandle.ToMinorUnits(MimoDPH);
+                this.m_spHandle.RequestData.zakl_dan1Specified = (ZaklDPHz != 0M);
+                this.m_spHandle.RequestData.zakl_dan1 = this.m_spHandle.ToMinorUnits(ZaklDPHz);
+                this.m_spHandle.RequestData.dan1Specified = (DPHz != 0M);
+                this.m_spHandle.RequestData.dan1 = this.m_spHandle.ToMinorUnits(DPHz);
+
+                this.m_spHandle.RequestData.zakl_dan2Specified = (ZaklDPHs != 0M);
+                this.m_spHandle.RequestData.zakl_dan2 = this.m_spHandle.ToMinorUnits(ZaklDPHs);
+                this.m_spHandle.RequestData.dan2Specified = (DPHs != 0M);
+                this.m_spHandle.RequestData.dan2 = this.m_spHandle.ToMinorUnits(DPHs);
+
+                this.m_spHandle.RequestData.zakl_dan3Specified = (ZaklDPHt != 0M);
+                this.m_spHandle.RequestData.zakl_dan3 = this.m_spHandle.ToMinorUnits(ZaklDPHt);
+                this.m_spHandle.RequestData.dan3Specified = (DPHt != 0M);
+                this.m_spHandle.RequestData.dan3 = this.m_spHandle.ToMinorUnits(DPHt);
+
+                this.m_spHandle.RequestData.cest_sluzSpecified = (CelkemCest != 0M);
+                this.m_spHandle.RequestData.cest_sluz = this.m_spHandle.ToMinorUnits(CelkemCest);
+
+                this.m_spHandle.RequestData.pouzit_zboz1Specified = (CelkemPouzitZ != 0M);
+                this.m_spHandle.RequestData.pouzit_zboz1 = this.m_spHandle.ToMinorUnits(CelkemPouzitZ);
+                this.m_spHandle.RequestData.pouzit_zboz2Specified = (CelkemPouzitS != 0M);
+                this.m_spHandle.RequestData.pouzit_zboz2 = this.m_spHandle.ToMinorUnits(CelkemPouzitS);
+                this.m_spHandle.RequestData.pouzit_zboz3Specified = (CelkemPouzitT != 0M);
+                this.m_spHandle.RequestData.pouzit_zboz3 = this.m_spHandle.ToMinorUnits(CelkemPouzitT);
+            }
+            this.m_spHandle.RequestData.urceno_cerp_zuctSpecified = (CelkemKCerpani != 0M);
+            this.m_spHandle.RequestData.urceno_cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKCerpani);
+
+            this.m_spHandle.RequestData.cerp_zuctSpecified = (CelkemKZuct != 0M);
+            this.m_spHandle.RequestData.cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKZuct);
+
+            this.m_spHandle.ComputeControlCodes();
+            if (this.m_spHandle.PkpValue != null)
+                sPKP = this.m_spHandle.PkpValue;
+            if (this.m_spHandle.BkpValue != null)
+                sBKP = this.m_spHandle.BkpValue;
+
+            StringBuilder str = new StringBuilder();
+            bool flag = false;
+
+            if (this.isConnectedEET() == false)
+            {
+                sHlaseni = StringTable.TextSlot45();
+                return flag;
+            }
+
+            try
+            {
+                flag = this.m_spHandle.Send();
+                this.sTrzba = this.m_spHandle.SignedRequest;
+            }
+            catch (Exception exception)
+            {
+                str.AppendLine(string.Format(StringTable.TextSlot46(), exception.Message));
+            }
+
+            if (flag)
+            {
+                sFIK = this.m_spHandle.ResponseConfirmation.fik;
+
+                List<OdpovedVarovaniType> arrVarovani = this.m_spHandle.ResponseWarnings;
+                if (arrVarovani.Count > 0)
+                {
+                    foreach (OdpovedVarovaniType objVarovani in arrVarovani)
+                    {
+                        str.Append(String.Format(StringTable.TextSlot47(), objVarovani.kod_varov, this.m_spHandle.JoinText(objVarovani.Text, StringTable.TextSlot40())));
+                    }
+                }
+
+                List<string> error;
+                flag = this.m_spHandle.VerifyResponse(out error);
+                if (!flag)
+                {
+                    str.Append(StringTable.TextSlot48());
+                    foreach (string chyba in error)
+                    {
+                        str.Append(chyba + StringTable.TextSlot05());
+                    }
+                    flag = true;
+                }
+            }
+            else if (this.m_spHandle.ResponseError != null)
+            {
+                str.Append(String.Format(StringTable.TextSlot49(), this.m_spHandle.ResponseError.kod, this.m_spHandle.JoinText(this.m_spHandle.ResponseError.Text, StringTable.TextSlot40())));
+            }
+
+            sOdpoved = this.m_spHandle.ResponseXml;
+            sHlaseni = str.ToString();
+
+            return flag;
+        }
+
+        public bool CreateAndSendTransactionByte(bool bProduction, string sURL, byte[] bCert, string sHesloCert, bool bPrvniZaslani, bool bOvereni, string sDicPopl, string sDicPover, int iProvozovna, string sPokladna, string sOznacUctenky, DateTime dDatumTrzby, decimal CelkemTrzba, bool bMimoDPH, decimal MimoDPH, bool bDPH, decimal ZaklDPHz, decimal DPHz, decimal ZaklDPHs, decimal DPHs, decimal ZaklDPHt, decimal DPHt, decimal CelkemCest, decimal CelkemPouzitZ, decimal CelkemPouzitS, decimal CelkemPouzitT, decimal CelkemKCerpani, decimal CelkemKZuct, bool bRezimZjedn, out string sUUID, out DateTime dDatumOdesl, out string sPKP, out string sBKP, out string sFIK, out string sOdpoved, out string sHlaseni)
+        {
+            DateTime dtStart = DateTime.Now;
+            Console.WriteLine(StringTable.TextSlot50());
+            sBKP = String.Empty;
+            sPKP = String.Empty;
+            sUUID = String.Empty;
+            sFIK = String.Empty;
+            sOdpoved = string.Empty;
+            sHlaseni = String.Empty;
+            dDatumOdesl = new DateTime(2000, 1, 1);
+
+            dtStart = DateTime.Now;
+            this.m_spHandle = new ReceiptClient()
+            {
+                TimeoutSeconds = this.timeout,
+                ProxyHost = this.proxy,
+                ProxyPort = this.proxyPort
+            };
+            Console.WriteLine(string.Format(StringTable.TextSlot51(), (DateTime.Now - dtStart).TotalSeconds));
+            if ((sURL == String.Empty) || (sURL == null))
+                this.m_spHandle.ServiceUrl = bProduction ? StringTable.TextSlot43() : StringTable.TextSlot42();
+            else
+                this.m_spHandle.ServiceUrl = sURL;
+            try
+            {
+                dtStart = DateTime.Now;
+                this.m_spHandle.LoadCertificate(bCert, sHesloCert);
+                Console.WriteLine(string.Format(StringTable.TextSlot52(), (DateTime.Now - dtStart).TotalSeconds));
+            }
+            catch (Exception ex)
+            {
+                sHlaseni = String.Format(StringTable.TextSlot44(), ex.Message);
+                return false;
+            }
+
+            //Generovani UUID zpravy
+            this.m_spHandle.RequestHeader.uuid_zpravy = this.m_spHandle.NewMessageUuid();
+            sUUID = this.m_spHandle.RequestHeader.uuid_zpravy;
+            //Generovani Data odeslani
+            this.m_spHandle.RequestHeader.dat_odesl = this.m_spHandle.ToLocalTime(DateTime.Now);
+            dDatumOdesl = this.m_spHandle.RequestHeader.dat_odesl;
+
+            this.m_spHandle.RequestHeader.prvni_zaslani = bPrvniZaslani;
+            this.m_spHandle.RequestHeader.overeniSpecified = true;
+            this.m_spHandle.RequestHeader.overeni = bOvereni;
+            if (sDicPopl != string.Empty) { this.m_spHandle.RequestData.dic_popl = sDicPopl; }
+            if (sDicPover != string.Empty) { this.m_spHandle.RequestData.dic_poverujiciho = sDicPover; }
+            this.m_spHandle.RequestData.id_provoz = iProvozovna;
+            this.m_spHandle.RequestData.id_pokl = sPokladna;
+
+            this.m_spHandle.RequestData.rezim = bRezimZjedn ? 1 : 0;
+
+            this.m_spHandle.RequestData.porad_cis = sOznacUctenky;
+            this.m_spHandle.RequestData.dat_trzby = this.m_spHandle.ToLocalTime(dDatumTrzby);
+            this.m_spHandle.RequestData.celk_trzba = this.m_spHandle.ToMinorUnits(CelkemTrzba);
+            if (bDPH)
+            {
+                this.m_spHandle.RequestData.zakl_nepodl_dph = MimoDPH;
+
+                this.m_spHandle.RequestData.zakl_dan1Specified = true;
+                this.m_spHandle.RequestData.zakl_dan1Specified = true;
+                this.m_spHandle.RequestData.zakl_dan1 = this.m_spHandle.ToMinorUnits(ZaklDPHz);
+                this.m_spHandle.RequestData.dan1Specified = true;
+                this.m_spHandle.RequestData.dan1 = this.m_spHandle.ToMinorUnits(DPHz);
+
+                this.m_spHandle.RequestData.zakl_dan2Specified = true;
+                this.m_spHandle.RequestData.zakl_dan2 = this.m_spHandle.ToMinorUnits(ZaklDPHs);
+                this.m_spHandle.RequestData.dan2Specified = true;
+                this.m_spHandle.RequestData.dan2 = this.m_spHandle.ToMinorUnits(DPHs);
+
+                this.m_spHandle.RequestData.zakl_dan3Specified = true;
+                this.m_spHandle.RequestData.zakl_dan3 = this.m_spHandle.ToMinorUnits(ZaklDPHt);
+                this.m_spHandle.RequestData.dan3Specified = true;
+                this.m_spHandle.RequestData.dan3 = this.m_spHandle.ToMinorUnits(DPHt);
+
+                this.m_spHandle.RequestData.cest_sluzSpecified = true;
+                this.m_spHandle.RequestData.cest_sluz = this.m_spHandle.ToMinorUnits(CelkemCest);
+
+                this.m_spHandle.RequestData.pouzit_zboz1Specified = true;
+                this.m_spHandle.RequestData.pouzit_zboz1 = this.m_spHandle.ToMinorUnits(CelkemPouzitZ);
+                this.m_spHandle.RequestData.pouzit_zboz2Specified = true;
+                this.m_spHandle.RequestData.pouzit_zboz2 = this.m_spHandle.ToMinorUnits(CelkemPouzitS);
+                this.m_spHandle.RequestData.pouzit_zboz3Specified = true;
+                this.m_spHandle.RequestData.pouzit_zboz3 = this.m_spHandle.ToMinorUnits(CelkemPouzitT);
+            }
+
+            this.m_spHandle.RequestData.urceno_cerp_zuctSpecified = true;
+            this.m_spHandle.RequestData.urceno_cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKCerpani);
+
+            this.m_spHandle.RequestData.cerp_zuctSpecified = true;
+            this.m_spHandle.RequestData.cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKZuct);
+
+            dtStart = DateTime.Now;
+            this.m_spHandle.ComputeControlCodes();
+            Console.WriteLine(string.Format(StringTable.TextSlot53(), (DateTime.Now - dtStart).TotalSeconds));
+            if (this.m_spHandle.PkpValue != null)
+            {
+                sPKP = this.m_spHandle.PkpValue;
+                Console.WriteLine(StringTable.TextSlot54());
+            }
+
+            if (this.m_spHandle.BkpValue != null)
+            {
+                sBKP = this.m_spHandle.BkpValue;
+                Console.WriteLine(StringTable.TextSlot55());
+            }
+
+            StringBuilder str = new StringBuilder();
+            bool flag = false;
+            
+            dtStart = DateTime.Now;
+            if (this.isConnectedEET() == false)
+            {
+                sHlaseni = StringTable.TextSlot45();
+                return flag;
+            }
+            Console.WriteLine(string.Format(StringTable.TextSlot56(), (DateTime.Now - dtStart).TotalSeconds));
+            try
+            {
+                dtStart = DateTime.Now;
+                Console.WriteLine(StringTable.TextSlot57());
+                flag = this.m_spHandle.Send();
+                Console.WriteLine(string.Format(StringTable.TextSlot58(), (DateTime.Now - dtStart).TotalSeconds));
+                this.sTrzba = this.m_spHandle.SignedRequest;
+            }
+            catch (Exception exception)
+            {
+                str.AppendLine(string.Format(StringTable.TextSlot46(), exception.Message));
+            }
+
+            if (flag)
+            {
+                sFIK = this.m_spHandle.ResponseConfirmation.fik;
+
+                List<OdpovedVarovaniType> arrVarovani = this.m_spHandle.ResponseWarnings;
+                if (arrVarovani.Count > 0)
+                {
+                    foreach (OdpovedVarovaniType objVarovani in arrVarovani)
+                    {
+                        str.Append(String.Format(StringTable.TextSlot47(), objVarovani.kod_varov, this.m_spHandle.JoinText(objVarovani.Text, StringTable.TextSlot40())));
+                    }
+                }
+                dtStart = DateTime.Now;
+                List<string> error;
+                flag = this.m_spHandle.VerifyResponse(out error);
+                Console.WriteLine(string.Format(StringTable.TextSlot59(), (DateTime.Now - dtStart).TotalSeconds));
+                if (!flag)
+                {
+                    str.Append(StringTable.TextSlot48());
+                    foreach (string chyba in error)
+                    {
+                        str.Append(chyba + StringTable.TextSlot05());
+                    }
+                    flag = true;
+                }
+            }
+            else if (this.m_spHandle.ResponseError != null)
+            {
+                if (this.m_spHandle.ResponseError.kod > 0)
+                {
+                    sBKP = string.Empty;
+                    sPKP = string.Empty;
+                    sFIK = string.Empty;
+                    Console.WriteLine(string.Format(StringTable.TextSlot60(), StringTable.TextSlot61()));
+                }
+                str.Append(String.Format(StringTable.TextSlot49(), this.m_spHandle.ResponseError.kod, this.m_spHandle.JoinText(this.m_spHandle.ResponseError.Text, StringTable.TextSlot40())));
+            }
+
+            sOdpoved = this.m_spHandle.ResponseXml;
+            sHlaseni = str.ToString();
+
+            return flag;
+        }
+
+        public void SetTimeout(int timeout)
+        {
+            this.timeout = timeout; 
+
+        }
+
+        public void SetRepeat(int repeat)
+        {
+            this.repeat = repeat;
+        }
+
+        public void CheckConnection(bool checkIC)
+        {
+            this.CheckIC = checkIC;
+        }
+
+        public string GetTrzbaXML()
+        {
+            return this.sTrzba;
+        }
+
+        public void SetTimeLoger(bool logovat)
+        {
+            this.timeLoger = logovat;
+        }
+
+        public void SetProxy(string proxy, int proxyPort)
+        {
+            this.proxy = proxy;
+            this.proxyPort = proxyPort;
+        }
+    }
+}

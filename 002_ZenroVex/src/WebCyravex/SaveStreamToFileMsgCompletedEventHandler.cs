@@ -1,0 +1,7 @@
+using System.CodeDom.Compiler;
+
+namespace ZenroVex.WebCyravex
+{
+	[GeneratedCode("System.Web.Services", "4.7.3062.0")]
+	public delegate void SaveStreamToFileMsgCompletedEventHandler(object sender, SaveStreamToFileMsgCompletedEventArgs e);
+}

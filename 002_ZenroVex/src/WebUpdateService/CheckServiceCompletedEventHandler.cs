@@ -1,0 +1,7 @@
+using System.CodeDom.Compiler;
+
+namespace ZenroVex.WebUpdateService
+{
+	[GeneratedCode("System.Web.Services", "4.7.3062.0")]
+	public delegate void CheckServiceCompletedEventHandler(object sender, CheckServiceCompletedEventArgs e);
+}
