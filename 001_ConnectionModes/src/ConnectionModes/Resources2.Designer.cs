@@ -46,28 +46,28 @@ namespace ConnectionModes {
             }
         }
         
-        internal static string LocalizedText1() {
-            return ResourceManager.GetString(global::TextResources.StringTable.TextSlot100(), resourceCulture);
+        internal static string LocalizedText1 {
+            get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot100(), resourceCulture); }
         }
         
-        internal static string LocalizedText2() {
-            return ResourceManager.GetString(global::TextResources.StringTable.TextSlot101(), resourceCulture);
+        internal static string LocalizedText2 {
+            get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot101(), resourceCulture); }
         }
         
-        internal static string LocalizedText3() {
-            return ResourceManager.GetString(global::TextResources.StringTable.TextSlot102(), resourceCulture);
+        internal static string LocalizedText3 {
+            get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot102(), resourceCulture); }
         }
         
-        internal static string LocalizedText4() {
-            return ResourceManager.GetString(global::TextResources.StringTable.TextSlot103(), resourceCulture);
+        internal static string LocalizedText4 {
+            get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot103(), resourceCulture); }
         }
         
-        internal static string LocalizedText5() {
-            return ResourceManager.GetString(global::TextResources.StringTable.TextSlot104(), resourceCulture);
+        internal static string LocalizedText5 {
+            get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot104(), resourceCulture); }
         }
         
-        internal static string LocalizedText6() {
-            return ResourceManager.GetString(global::TextResources.StringTable.TextSlot105(), resourceCulture);
+        internal static string LocalizedText6 {
+            get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot105(), resourceCulture); }
         }
     }
 }

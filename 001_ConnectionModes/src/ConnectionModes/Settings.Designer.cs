@@ -6,8 +6,8 @@ namespace ConnectionModes {
         
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 
-        public static Settings Default() {
-            return defaultInstance;
+        public static Settings Default {
+            get { return defaultInstance; }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
