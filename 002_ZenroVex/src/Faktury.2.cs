@@ -3,31 +3,20 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Windows.Forms.VisualStyles;
-using DevExpress.UserSkins;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using static ZenroVex.ModCenik;
-using static ZenroVex.StartForm;
-using static ZenroVex.Pokladna;
-using static ZenroVex.DMS_Doklady;
 using Newtonsoft.Json;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.Data;
-using DevExpress.XtraGrid.Menu;
 
 namespace ZenroVex
 {

@@ -6,25 +6,18 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.IO.Compression;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 using System.Management;
 using System.Xml.Serialization;
 using System.Net.Mail;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraBars;
 using Newtonsoft.Json;
 using SkiaSharp;
-using DevExpress.DataAccess.Excel;
-using DevExpress.XtraGrid.Export;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.Utils.Drawing;
 
 namespace ZenroVex
 {

@@ -12,15 +12,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraLayout.Customization;
 using System.Net.Sockets;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Microsoft.AppCenter.Analytics;
 using DevExpress.XtraGrid.Columns;
-using Microsoft.AppCenter.Crashes;
 
 namespace ZenroVex
 {

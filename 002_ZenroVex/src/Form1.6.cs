@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.XtraSplashScreen;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -10,18 +9,12 @@ using System.Security.Cryptography;
 using System.Drawing.Printing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
-using DevExpress.Extensions;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraReports.Parameters;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using SkiaSharp;
-using System.Windows.Input;
-using System.Windows.Media;
 
 namespace ZenroVex
 {

@@ -9,14 +9,11 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SQLite;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Skins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraBars.Helpers;
 using Newtonsoft.Json;
 using SkiaSharp;
 using SkiaSharp.Views.Desktop;
@@ -24,12 +21,8 @@ using Newtonsoft.Json.Linq;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using DevExpress.DataAccess.Sql;
-using DevExpress.Utils.Localization;
-using DevExpress.Utils.Localization.Internal;
 using System.Security;
 using System.Net.Sockets;
-using DevExpress.XtraEditors.Filtering;
-using System.Windows;
 using System.IO.Compression;
 
 namespace ZenroVex

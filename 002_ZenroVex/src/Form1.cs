@@ -1,10 +1,8 @@
-using DevExpress.Data.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Columns.Exceptions;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using SkiaSharp;
@@ -28,7 +26,6 @@ using System.Net.Sockets;
 using System.Security.Principal;
 using System.Threading;
 using System.Windows.Forms;
-using System.Windows.Input;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 

@@ -1,5 +1,4 @@
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
 

@@ -1,4 +1,3 @@
-using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 

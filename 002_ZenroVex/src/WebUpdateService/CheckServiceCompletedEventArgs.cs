@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+
+namespace ZenroVex.WebUpdateService
+{
+	public class CheckServiceCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+
+		internal CheckServiceCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public bool Result
+		{
+			get
+			{
+				this.RaiseExceptionIfNecessary();
+				return (bool)this.results[0];
+			}
+		}
+	}
+}

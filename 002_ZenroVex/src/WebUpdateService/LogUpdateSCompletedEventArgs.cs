@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+
+namespace ZenroVex.WebUpdateService
+{
+	public class LogUpdateSCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+
+		internal LogUpdateSCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public string Result
+		{
+			get
+			{
+				this.RaiseExceptionIfNecessary();
+				return (string)this.results[0];
+			}
+		}
+	}
+}

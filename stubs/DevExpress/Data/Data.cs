@@ -1,0 +1,6 @@
+// Stand-in for DevExpress.Data enums used by grid columns (sort order, unbound column type).
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+}
