@@ -13,6 +13,9 @@ namespace ZenroVex
     // Spuštění a ukončení programu: cesty, ini soubory, databáze, ceník, přihlášení.
     public partial class Form1
     {
+        // Složka programu (s výchozími daty), i když ho spouští jiný proces.
+        private static readonly string programPath = Path.GetDirectoryName(typeof(Form1).Assembly.Location) + Path.DirectorySeparatorChar;
+
         private void Form1_Load(object sender, EventArgs e)
         {
             this.splash = new Splash();
@@ -93,7 +96,7 @@ namespace ZenroVex
         /// </summary>
         private void NastavCesty()
         {
-            string program = AppDomain.CurrentDomain.BaseDirectory;
+            string program = programPath;
             string slozka = Environment.GetEnvironmentVariable("ZENROVEX_DATA");
             string[] args = Environment.GetCommandLineArgs();
             for (int i = 0; i < args.Length - 1; i++)
@@ -121,7 +124,7 @@ namespace ZenroVex
             this.iniSettings = new Ini.IniFile(this.dataPath + "settings.ini");
             this.iniSettingsEx = new Ini.IniFile(this.dataPath + "settingsEx.ini");
             this.iniInstParam = new Ini.IniFile(this.dataPath + "instParam.ini");
-            this.iniInternalBuild = new Ini.IniFile(AppDomain.CurrentDomain.BaseDirectory + "data" + Path.DirectorySeparatorChar + "internalBuild.ini");
+            this.iniInternalBuild = new Ini.IniFile(programPath + "data" + Path.DirectorySeparatorChar + "internalBuild.ini");
             this.iniLic = new Ini.IniFile(this.regPath + "lic.ini");
 
             const string g = "SettingsGlobal";
@@ -191,7 +194,7 @@ namespace ZenroVex
             {
                 using (SQLiteTransaction tr = this.sqlConn.BeginTransaction())
                 {
-                    this.sqlCmd.CommandText = File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "data" + Path.DirectorySeparatorChar + "schema.sql");
+                    this.sqlCmd.CommandText = File.ReadAllText(programPath + "data" + Path.DirectorySeparatorChar + "schema.sql");
                     this.sqlCmd.ExecuteNonQuery();
                     tr.Commit();
                 }

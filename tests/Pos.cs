@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ZenroVex;
+
+namespace Tests
+{
+    // Starts the program's main window on a data folder as Program.Main does, and answers the modal dialogs it opens.
+    internal static class Pos
+    {
+        public static readonly List<string> Messages = new List<string>();
+        private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private static Timer timer;
+
+        public static string NewDataFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zv-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        public static Form1 Start(string folder)
+        {
+            Environment.SetEnvironmentVariable("ZENROVEX_DATA", folder);
+            Form1 main = new Form1();
+            main.Show();
+            Pump();
+            return main;
+        }
+
+        // A designer field of a window (the designer keeps them private).
+        public static T Get<T>(object window, string field)
+        {
+            return (T)window.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(window);
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+        }
+
+        public static void Sql(string folder, string sql, params object[] values)
+        {
+            using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + Path.Combine(folder, "data", "enterdata.db") + ";Version=3;"))
+            using (SQLiteCommand cmd = new SQLiteCommand(sql, conn))
+            {
+                conn.Open();
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        // Each answer acts on the topmost modal window, in turn, as it appears. An answer runs from the message
+        // queue, not inside the timer's tick, so a window that it opens in turn gets the next answer.
+        public static void Answer(params Action<Form>[] steps)
+        {
+            foreach (Action<Form> step in steps) answers.Enqueue(step);
+            if (timer != null) return;
+            Form answered = null;
+            bool running = false;
+            timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (top == null || answers.Count == 0 || (running && top == answered)) return;
+                Action<Form> step = answers.Dequeue();
+                answered = top;
+                running = true;
+                top.BeginInvoke(new Action(() => { step(top); running = false; }));
+            };
+            timer.Start();
+        }
+
+        public static Action<Form> Type(string editor, string text, string button)
+        {
+            return form =>
+            {
+                form.Controls.Find(editor, true)[0].Text = text;
+                ((IButtonControl)form.Controls.Find(button, true)[0]).PerformClick();
+            };
+        }
+
+        // Closes a message box, keeping its caption and text.
+        public static void CloseMessage(Form box)
+        {
+            object text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box);
+            Messages.Add(box.Text + ": " + text);
+            box.DialogResult = DialogResult.OK;
+            box.Close();
+        }
+    }
+}
