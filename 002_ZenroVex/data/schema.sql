@@ -7,15 +7,23 @@ CREATE TABLE IF NOT EXISTS dph (ID INTEGER PRIMARY KEY AUTOINCREMENT, Oznaceni T
 -- Rozpracovaná účtenka
 CREATE TABLE IF NOT EXISTS uctenka (ID INTEGER PRIMARY KEY AUTOINCREMENT, Kod TEXT, EAN TEXT, PLU TEXT, Nazev TEXT, MJ TEXT, Skupina TEXT,
     Cena DECIMAL, CenaNakup DECIMAL, SazbaDPH DECIMAL, Mnozstvi DECIMAL, Sleva DECIMAL DEFAULT 0, CenaCelkem DECIMAL, EETSpec TEXT);
+-- Odložené účtenky a účty stolů: položky jako v uctenka; stoly s místem, velikostí a tvarem (0 obdélník, 1 kruh) na mapě stolů
 CREATE TABLE IF NOT EXISTS nakupRozprac (ID INTEGER PRIMARY KEY AUTOINCREMENT, Nazev TEXT, Cena DECIMAL);
-CREATE TABLE IF NOT EXISTS stoly (ID INTEGER PRIMARY KEY AUTOINCREMENT, Nazev TEXT, Cena DECIMAL);
+CREATE TABLE IF NOT EXISTS nakupRozpracPolozky (ID INTEGER PRIMARY KEY AUTOINCREMENT, RozpracID INTEGER, Kod TEXT, EAN TEXT, PLU TEXT, Nazev TEXT, MJ TEXT, Skupina TEXT,
+    Cena DECIMAL, CenaNakup DECIMAL, SazbaDPH DECIMAL, Mnozstvi DECIMAL, Sleva DECIMAL DEFAULT 0, CenaCelkem DECIMAL, EETSpec TEXT);
+CREATE TABLE IF NOT EXISTS stoly (ID INTEGER PRIMARY KEY AUTOINCREMENT, Nazev TEXT, Cena DECIMAL,
+    X INTEGER DEFAULT 10, Y INTEGER DEFAULT 10, Sirka INTEGER DEFAULT 90, Vyska INTEGER DEFAULT 60, Tvar INTEGER DEFAULT 0);
+CREATE TABLE IF NOT EXISTS stolyPolozky (ID INTEGER PRIMARY KEY AUTOINCREMENT, StulID INTEGER, Kod TEXT, EAN TEXT, PLU TEXT, Nazev TEXT, MJ TEXT, Skupina TEXT,
+    Cena DECIMAL, CenaNakup DECIMAL, SazbaDPH DECIMAL, Mnozstvi DECIMAL, Sleva DECIMAL DEFAULT 0, CenaCelkem DECIMAL, EETSpec TEXT);
 -- Uzavřené účtenky (Datum jako text "dd.MM.yyyy HH:mm:ss") s výsledkem odeslání EET
+-- Cislo = SettingsPrefixUctenka + ID, Prijato = přijato hotově nebo kartou (bez stravenek), OdeslatEET = 1 pro tržbu evidovanou v EET (neodeslaná má prázdné FIK)
 CREATE TABLE IF NOT EXISTS prodejArchiv (ID INTEGER PRIMARY KEY AUTOINCREMENT, Datum TEXT, Cena DECIMAL, Stravenkami DECIMAL DEFAULT 0, ZpusobPlatby TEXT,
-    UUID TEXT, DatumOdesl TEXT, PKP TEXT, BKP TEXT, FIK TEXT, Odpoved TEXT, Hlaseni TEXT);
+    UUID TEXT, DatumOdesl TEXT, PKP TEXT, BKP TEXT, FIK TEXT, Odpoved TEXT, Hlaseni TEXT, Cislo TEXT, Prijato DECIMAL DEFAULT 0, OdeslatEET BOOLEAN DEFAULT 0);
 CREATE TABLE IF NOT EXISTS uctenkaArchiv (ID INTEGER PRIMARY KEY AUTOINCREMENT, UctenkaID INTEGER, Kod TEXT, EAN TEXT, PLU TEXT, Nazev TEXT, MJ TEXT, Skupina TEXT,
     Cena DECIMAL, CenaNakup DECIMAL, SazbaDPH DECIMAL, Mnozstvi DECIMAL, Sleva DECIMAL DEFAULT 0, CenaCelkem DECIMAL, EETSpec TEXT);
 -- Vklady a výběry hotovosti (výběr zápornou částkou)
-CREATE TABLE IF NOT EXISTS pokladna (ID INTEGER PRIMARY KEY AUTOINCREMENT, Datum TEXT, Castka DECIMAL NOT NULL, Typ TEXT);
+CREATE TABLE IF NOT EXISTS pokladna (ID INTEGER PRIMARY KEY AUTOINCREMENT, Datum TEXT, Castka DECIMAL NOT NULL, Typ TEXT, Uzivatel TEXT);
+-- Faktury (typDokladu Faktura/Proforma/Dobropis); jejich položky jsou řádky uctenkaArchiv s UctenkaID faktury (= -ID, aby se nepletly s účtenkami)
 CREATE TABLE IF NOT EXISTS faktury (ID INTEGER PRIMARY KEY AUTOINCREMENT, UctenkaID INTEGER,
     cisloDokladu INTEGER, typDokladu TEXT, cisloObjednavky TEXT, datumVystaveni DATETIME, datumSplatnosti DATETIME, datumUskutecneni DATETIME,
     dodIC TEXT, dodDIC TEXT, dodNazev TEXT, dodUlice TEXT, dodPSC TEXT, dodMisto TEXT, dodHlavicka TEXT, dodBanUcet TEXT, dodPlatceDPH BOOLEAN DEFAULT 0,

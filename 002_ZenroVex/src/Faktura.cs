@@ -8,6 +8,9 @@ namespace ZenroVex
     /// </summary>
     public class Faktura
     {
+        // záznam; položky faktury jsou v uctenkaArchiv se stejným UctenkaID
+        public int ID { get; set; }
+        public int UctenkaID { get; set; }
         // doklad
         public int cisloDokladu { get; set; }
         public TypFaktury typDokladu { get; set; }

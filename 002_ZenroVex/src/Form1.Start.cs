@@ -29,10 +29,15 @@ namespace ZenroVex
 
             this.NastavCesty();
             this.NactiNastaveni();
+            this.NactiVzhled();
             try
             {
                 this.OtevriDatabazi();
                 this.NactiData();
+                this.PripravFaktury();
+                this.PripravProdej();
+                this.NastavStoly();
+                this.AktualizujFrontuEET();
             }
             catch (Exception ex) when (ex is SQLiteException || ex is IOException)
             {
@@ -159,6 +164,8 @@ namespace ZenroVex
             this.SettingsNetisknoutDIC = IniBool(ini, g, "boolNetisknoutDIC");
             this.SettingsKartouBezEET = IniBool(ini, g, "boolKartouBezEET");
             this.SettingsPouzivatStoly = IniBool(ini, g, "boolPouzivatStoly");
+            this.SettingsEETUrl = ini.IniReadValue(g, "strEETUrl");
+            this.SettingsServisUrl = ini.IniReadValue(g, "strServisUrl");
 
             ini = this.iniSettingsEx;
             this.ExInputBackgroundColor = IniColor(ini, "SettingsExAdmin", "ExInputBackgroundColor", Color.LemonChiffon);

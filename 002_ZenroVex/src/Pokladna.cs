@@ -37,7 +37,7 @@ namespace ZenroVex
             try
             {
                 using (SQLiteConnection sqlConn = new SQLiteConnection("Data Source=" + main.dataPath + "enterdata.db;Version=3;New=False;Compress=True;"))
-                using (SQLiteDataAdapter adapter = new SQLiteDataAdapter("SELECT * FROM pokladna ORDER BY rowid DESC", sqlConn))
+                using (SQLiteDataAdapter adapter = new SQLiteDataAdapter("SELECT Datum, Castka AS \"Částka\", Typ, Uzivatel AS \"Uživatel\" FROM pokladna ORDER BY ID DESC", sqlConn))
                 {
                     adapter.Fill(table);
                 }
@@ -47,6 +47,11 @@ namespace ZenroVex
                 Console.WriteLine(EFunctions.FormatException(ex));
             }
             this.grid.DataSource = table;
+            if (this.grid.Columns.Contains("Částka"))
+            {
+                this.grid.Columns["Částka"].DefaultCellStyle.Format = "#,0.00";
+                this.grid.Columns["Částka"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            }
         }
     }
 }

@@ -285,12 +285,14 @@ namespace ZenroVex
             this.xrLabelNazev.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.xrLabelNazev.Name = "xrLabelNazev";
             this.xrLabelNazev.SizeF = new System.Drawing.SizeF(200F, 18F);
+            this.xrLabelNazev.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Nazev"));
             // 
             // xrLabelShortDPH
             // 
             this.xrLabelShortDPH.LocationFloat = new DevExpress.Utils.PointFloat(200F, 0F);
             this.xrLabelShortDPH.Name = "xrLabelShortDPH";
             this.xrLabelShortDPH.SizeF = new System.Drawing.SizeF(20F, 18F);
+            this.xrLabelShortDPH.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "DPH"));
             this.xrLabelShortDPH.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
             // 
             // xrLabelCenaCelkem
@@ -298,6 +300,7 @@ namespace ZenroVex
             this.xrLabelCenaCelkem.LocationFloat = new DevExpress.Utils.PointFloat(220F, 0F);
             this.xrLabelCenaCelkem.Name = "xrLabelCenaCelkem";
             this.xrLabelCenaCelkem.SizeF = new System.Drawing.SizeF(60F, 18F);
+            this.xrLabelCenaCelkem.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "CenaCelkem", "{0:#,0.00}"));
             this.xrLabelCenaCelkem.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // xrLabel1
@@ -305,6 +308,7 @@ namespace ZenroVex
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(20F, 18F);
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.SizeF = new System.Drawing.SizeF(60F, 18F);
+            this.xrLabel1.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Mnozstvi", "{0:0.###}"));
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // xrLabel2
@@ -320,13 +324,15 @@ namespace ZenroVex
             this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(100F, 18F);
             this.xrLabel3.Name = "xrLabel3";
             this.xrLabel3.SizeF = new System.Drawing.SizeF(80F, 18F);
+            this.xrLabel3.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "Cena", "{0:#,0.00}"));
             this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
             // xrLabel4
             // 
-            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(180F, 18F);
+            this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(185F, 18F);
             this.xrLabel4.Name = "xrLabel4";
             this.xrLabel4.SizeF = new System.Drawing.SizeF(40F, 18F);
+            this.xrLabel4.ExpressionBindings.Add(new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "Iif([Sleva] <> 0, FormatString('-{0:0.##}%', [Sleva]), [MJ])"));
             // 
             // reportFooterBand1
             // 

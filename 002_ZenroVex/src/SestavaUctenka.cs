@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
 
@@ -30,6 +35,107 @@ namespace ZenroVex
         private string firmaIC;
         private string dicPopl;
         private string prefixUctenka;
+
+        /// <summary>
+        /// Účtenka z archivu: řádek prodejArchiv a jeho položky z uctenkaArchiv, podle nastavení programu.
+        /// </summary>
+        public SestavaUctenka(Form1 main, int uctenkaID) : this()
+        {
+            this.main = main;
+            this.platceDPH = main.SettingsPlatceDPH;
+            this.kratkaUctenka = main.SettingsTypUctenky == "1";
+            this.prefixUctenka = main.SettingsPrefixUctenka;
+            this.firmaIC = main.SettingsFirmaIC;
+            this.dicPopl = main.DicPoplatnika();
+            this.hlavicka = main.iniSettings.IniReadValue("SettingsGlobal", "strHlavickaUctenky");
+            this.paticka = main.iniSettings.IniReadValue("SettingsGlobal", "strPatickaUctenky");
+            this.logo = File.Exists(main.dataPath + "logo.png");
+
+            DataRow p = main.DbTable("SELECT * FROM prodejArchiv WHERE ID = @p0", uctenkaID).Rows[0];
+            DataTable polozky = main.DbTable("SELECT Nazev, MJ, Cena, SazbaDPH, Mnozstvi, Sleva, CenaCelkem FROM uctenkaArchiv WHERE UctenkaID = @p0 ORDER BY ID", uctenkaID);
+            polozky.Columns.Add("DPH", typeof(string));
+            foreach (DataRow r in polozky.Rows)
+            {
+                r["DPH"] = main.PismenoDPH(Convert.ToDecimal(r["SazbaDPH"]));
+            }
+            this.DataSource = polozky;
+            this.povinnostEET = Convert.ToBoolean(p["OdeslatEET"]);
+            string zpusob = Convert.ToString(p["ZpusobPlatby"]);
+            decimal cena = Convert.ToDecimal(p["Cena"]), stravenkami = Convert.ToDecimal(p["Stravenkami"]), prijato = Convert.ToDecimal(p["Prijato"]);
+            decimal kPlatbe = Form1.KPlatbe(zpusob, cena, stravenkami);
+            bool sDPH = this.platceDPH && !main.SettingsTiskBezDPH;
+
+            this.subBandLogo.Visible = this.logo && !this.kratkaUctenka;
+            if (this.subBandLogo.Visible)
+            {
+                this.xrPictureBoxLogo.Image = Image.FromFile(main.dataPath + "logo.png");
+            }
+            this.xrLabelFirmaNazev.Text = main.SettingsFirmaNazev;
+            this.xrLabelFirmaUlice.Text = main.SettingsFirmaUlice;
+            this.xrLabelPSCMisto.Text = (main.SettingsFirmaPSC + " " + main.SettingsFirmaMisto).Trim();
+            this.xrLabelDIC.Text = ("IČ: " + this.firmaIC + (main.SettingsNetisknoutDIC || this.dicPopl == "" ? "" : "  DIČ: " + this.dicPopl)).Trim();
+            this.subBandHlavicka.Visible = !string.IsNullOrEmpty(this.hlavicka) && !this.kratkaUctenka;
+            this.xrLabelHlavicka.Text = this.hlavicka;
+            this.xrLabelUctenkaDoklad.Text = this.platceDPH ? "Daňový doklad č." : "Účtenka č.";
+            this.xrLabelUctenkaID.Text = Convert.ToString(p["Cislo"]);
+            this.xrLabelDate.Text = "Datum: " + p["Datum"];
+
+            this.xrLabelShortDPH.Visible = sDPH;
+            if (this.kratkaUctenka)
+            {
+                this.xrLabel1.Visible = this.xrLabel2.Visible = this.xrLabel3.Visible = this.xrLabel4.Visible = false;
+                this.Detail.HeightF = 18F;
+            }
+            this.xrLabelCenaUctenky.Text = cena.ToString("#,0.00");
+            this.xrLabelCenaZaokrouhleno.Text = (kPlatbe == cena ? "" : (kPlatbe - cena).ToString("+0.00;-0.00") + "\r\n") + kPlatbe.ToString("#,0.00");
+            this.xrLabelKPlatbe.Text = (kPlatbe == cena ? "" : "Zaokrouhlení\r\n") + "K platbě";
+
+            Dictionary<string, decimal[]> dph = main.RekapitulaceDPH(polozky, kPlatbe - cena);
+            this.subBandDPHH.Visible = this.subBandDPHP.Visible = sDPH;
+            this.RadekDPH(this.subBandDPHA, this.xrLabelDPHzText, this.xrLabelDPHZakladZ, this.xrLabelDPHZ, "A", dph["A"], sDPH);
+            this.RadekDPH(this.subBandDPHB, this.xrLabelDPHsText, this.xrLabelDPHZakladS, this.xrLabelDPHS, "B", dph["B"], sDPH);
+            this.RadekDPH(this.subBandDPHC, this.xrLabelDPHtText, this.xrLabelDPHZakladT, this.xrLabelDPHT, "C", dph["C"], sDPH);
+            this.RadekDPH(this.subBandDPHD, this.xrLabel19, this.xrLabelDPHZaklad0, this.xrLabelDPH0, "D", dph["D"], sDPH);
+            decimal zaklad = 0m, dan = 0m;
+            foreach (decimal[] s in dph.Values)
+            {
+                zaklad += s[2];
+                dan += s[3];
+            }
+            this.xrLabelDPHZakladCelkem.Text = zaklad.ToString("#,0.00");
+            this.xrLabelDPHCelkem.Text = dan.ToString("#,0.00");
+
+            this.xrLabelZpusobPlatby.Text = "Platba: " + (zpusob == Form1.PlatbaKarta ? "kartou" : "hotově") + (stravenkami != 0 ? ", stravenkami " + stravenkami.ToString("#,0.00") : "");
+            this.xrLabelPlacenoPrijato.Text = (prijato + stravenkami).ToString("#,0.00");
+            this.xrLabelPlacenoVratit.Text = (prijato + stravenkami - kPlatbe).ToString("#,0.00");
+            this.subBandVratit.Visible = prijato + stravenkami > kPlatbe;
+
+            // kódy EET, pokud nějaké jsou; neodeslaná tržba nese BKP a PKP, jinak jen upozornění
+            this.subBandEET.Visible = this.povinnostEET;
+            List<string> eet = new List<string> { main.SettingsBeznyRezimET ? "Tržba evidována v běžném režimu" : "Tržba evidována ve zjednodušeném režimu" };
+            foreach (string kod in new[] { "FIK", "BKP", "PKP" })
+            {
+                if (Convert.ToString(p[kod]) != "")
+                {
+                    eet.Add(kod + ": " + p[kod]);
+                }
+            }
+            if (Convert.ToString(p["FIK"]) == "")
+            {
+                eet.Add("Tržba dosud nebyla odeslána do EET.");
+            }
+            this.xrLabelEET.Text = string.Join("\r\n", eet);
+            this.SubBandQR.Visible = false;
+            this.xrLabelFooter.Text = this.paticka;
+        }
+
+        private void RadekDPH(SubBand band, XRLabel sazba, XRLabel zaklad, XRLabel dan, string pismeno, decimal[] hodnoty, bool sDPH)
+        {
+            band.Visible = sDPH && hodnoty[1] != 0;
+            sazba.Text = pismeno + " " + hodnoty[0].ToString("0.##") + " %";
+            zaklad.Text = hodnoty[2].ToString("#,0.00");
+            dan.Text = hodnoty[3].ToString("#,0.00");
+        }
 
         /// <summary>
         /// These fields hold the report's bands, labels, lines, styles, picture box and barcode.

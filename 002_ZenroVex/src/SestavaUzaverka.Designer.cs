@@ -448,7 +448,7 @@ namespace ZenroVex
             this.xrLabel14.LocationFloat = new DevExpress.Utils.PointFloat(0F, 268F);
             this.xrLabel14.Name = "xrLabel14";
             this.xrLabel14.SizeF = new System.Drawing.SizeF(140F, 18F);
-            this.xrLabel14.Text = "Vklady";
+            this.xrLabel14.Text = "Vklady hotovosti";
             // 
             // xrLabelVkladCelkem
             // 
@@ -468,7 +468,7 @@ namespace ZenroVex
             this.xrLabel17.LocationFloat = new DevExpress.Utils.PointFloat(0F, 290F);
             this.xrLabel17.Name = "xrLabel17";
             this.xrLabel17.SizeF = new System.Drawing.SizeF(140F, 18F);
-            this.xrLabel17.Text = "Celkem";
+            this.xrLabel17.Text = "Hotovost celkem";
             // 
             // xrLabelStavCelkem
             // 

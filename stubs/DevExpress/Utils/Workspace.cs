@@ -21,12 +21,18 @@ namespace DevExpress.Utils
         public object TransitionType { get; set; }
         public IEnumerable<string> Workspaces { get { return workspaces.Keys; } }
 
+        // The panels on the control, with the dock manager's panels whose tab is hidden (out of the control tree).
         static IEnumerable<DockPanel> Panels(Control root)
+        {
+            return Tree(root).Concat(DockManager.All.Where(m => m.Form == root).SelectMany(m => m.RootPanels)).Distinct();
+        }
+
+        static IEnumerable<DockPanel> Tree(Control root)
         {
             foreach (Control c in root.Controls)
             {
                 if (c is DockPanel p) yield return p;
-                foreach (var q in Panels(c)) yield return q;
+                foreach (var q in Tree(c)) yield return q;
             }
         }
 
@@ -46,6 +52,7 @@ namespace DevExpress.Utils
                 var p = panels.FirstOrDefault(x => x.Name == (string)e.Attribute("Name"));
                 if (p == null) continue;
                 p.Visibility = (DockVisibility)Enum.Parse(typeof(DockVisibility), (string)e.Attribute("Visibility"));
+                if (p.TabHost != null) continue;
                 p.Dock = (DockingStyle)Enum.Parse(typeof(DockingStyle), (string)e.Attribute("Dock"));
                 p.Size = new System.Drawing.Size((int)e.Attribute("Width"), (int)e.Attribute("Height"));
             }

@@ -159,7 +159,14 @@ namespace DevExpress.XtraBars.Docking2010.Views
     }
     public delegate void DocumentCancelEventHandler(object sender, DocumentCancelEventArgs e);
 
-    public class ShowingDockGuidesEventArgs : EventArgs { public BaseDocument Document { get; set; } }
+    public enum DockHint { Center, CenterLeft, CenterTop, CenterRight, CenterBottom }
+    // The stand-in shows no dock guides while dragging, so there is nothing to disable.
+    public class DockGuidesConfiguration { public void Disable(DockHint hint) { } }
+    public class ShowingDockGuidesEventArgs : EventArgs
+    {
+        public BaseDocument Document { get; set; }
+        public DockGuidesConfiguration Configuration { get; } = new DockGuidesConfiguration();
+    }
     public delegate void ShowingDockGuidesEventHandler(object sender, ShowingDockGuidesEventArgs e);
 
     public class PopupMenuShowingEventArgs : EventArgs

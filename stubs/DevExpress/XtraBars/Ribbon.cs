@@ -133,7 +133,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage SelectedPage
         {
             get { return selectedPage ?? Pages.FirstOrDefault(p => p.Visible); }
-            set { selectedPage = value; if (value?.View != null && tabs.TabPages.Contains(value.View)) tabs.SelectedTab = value.View; }
+            set { if (value?.View != null && tabs.TabPages.Contains(value.View)) tabs.SelectedTab = value.View; else selectedPage = value; }
         }
 
         public bool Minimized

@@ -99,7 +99,12 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         bool allowHtml;
         public bool AllowHtmlString { get { return allowHtml; } set { allowHtml = value; Text = rawText; } }
-        public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; } }
+        bool autoHeight;
+        public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : autoHeight ? LabelAutoSizeMode.Vertical : LabelAutoSizeMode.None; } set { autoHeight = value == LabelAutoSizeMode.Vertical; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; FitHeight(); } }
+        // Vertical: the width stays, the height follows the wrapped text.
+        void FitHeight() { if (autoHeight && Width > 0) Height = TextRenderer.MeasureText(Text, Font, new Size(Math.Max(1, Width - Padding.Horizontal), int.MaxValue), TextFormatFlags.WordBreak).Height + Padding.Vertical; }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
         public event HyperlinkClickEventHandler HyperlinkClick;
         public override string Text
         {

@@ -98,11 +98,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     cm.ListChanged += OnListChanged;
                     cm.PositionChanged += OnPositionChanged;
-                    if (cm.List is IBindingList bl && bl.SupportsSorting && SortInfo.Count > 0)
-                    {
-                        var pd = cm.GetItemProperties().Find(SortInfo[0].Column.FieldName, true);
-                        if (pd != null) bl.ApplySort(pd, SortInfo[0].SortOrder == Data.ColumnSortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
-                    }
+                    if (SortInfo.Count > 0) ApplySort();
                     ApplyFilter();
                 }
                 OnDataChanged();
@@ -110,6 +106,23 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { binding = false; }
         }
+
+        void ApplySort()
+        {
+            if (!(cm?.List is IBindingList bl) || !bl.SupportsSorting) return;
+            var pd = SortInfo.Count > 0 ? cm.GetItemProperties().Find(SortInfo[0].Column.FieldName, true) : null;
+            if (pd == null) bl.RemoveSort();
+            else bl.ApplySort(pd, SortInfo[0].SortOrder == Data.ColumnSortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+        }
+
+        internal void SetSortOrder(GridColumn column, Data.ColumnSortOrder order)
+        {
+            SortInfo.RemoveAll(s => s.Column == column);
+            if (order != Data.ColumnSortOrder.None) SortInfo.Insert(0, new GridColumnSortInfo(column, order));
+            ApplySort();
+        }
+
+        public void ClearSorting() { SortInfo.Clear(); ApplySort(); }
 
         void OnListChanged(object sender, ListChangedEventArgs e) { OnDataChanged(); RaiseCounts(); }
         void OnPositionChanged(object sender, EventArgs e) => RaiseCounts();

@@ -32,6 +32,11 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public UnboundColumnType UnboundType { get; set; }
+        public ColumnSortOrder SortOrder
+        {
+            get { var s = View?.SortInfo.Find(i => i.Column == this); return s == null ? ColumnSortOrder.None : s.SortOrder; }
+            set => View?.SetSortOrder(this, value);
+        }
 
         internal string HeaderText => string.IsNullOrEmpty(caption) ? fieldName : caption;
         void Changed() => View?.OnColumnsChanged();

@@ -91,7 +91,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellStyleEventHandler RowCellStyle;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
 
-        internal override Control Host => host ?? (host = new GridViewHost(this));
+        int rowHeight = -1;
+
+        internal override Control Host => host ?? (host = new GridViewHost(this) { RowHeight = rowHeight });
+
+        /// <summary>Row height in pixels; -1 keeps the height that follows the font.</summary>
+        public int RowHeight { get { return rowHeight; } set { rowHeight = value; if (host != null) host.RowHeight = value; } }
 
         public override int[] GetSelectedRows()
         {
@@ -237,6 +242,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             DoubleClick += (s, e) => view.RaiseDoubleClick();
             MouseUp += (s, e) => view.OnMouseClick(e);
             MouseDoubleClick += (s, e) => view.OnMouseClick(e);
+        }
+
+        internal int RowHeight
+        {
+            set
+            {
+                RowTemplate.Height = value > 0 ? value : Font.Height + 9;
+                foreach (DataGridViewRow r in Rows) r.Height = RowTemplate.Height;
+            }
         }
 
         protected override bool ProcessDialogKey(Keys keyData)

@@ -86,7 +86,7 @@ namespace DevExpress.XtraPrinting
             foreach (char ch in text)
             {
                 int k = Extra.IndexOf(ch);
-                int code = k >= 0 ? 128 + k : ch >= 32 && ch < 127 || ch >= 160 && ch <= 255 ? ch : '?';
+                int code = k >= 0 ? 128 + k : ch == '\u00A0' ? ' ' : ch >= 32 && ch < 127 || ch > 160 && ch <= 255 ? ch : '?';
                 sb.Append(code.ToString("X2"));
             }
             return sb.ToString();

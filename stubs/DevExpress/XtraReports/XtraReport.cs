@@ -55,13 +55,21 @@ namespace DevExpress.XtraReports.UI
 
         private Form PreviewForm()
         {
-            var form = new Form { Text = Name ?? GetType().Name, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen };
+            var form = new Form { Text = Name ?? GetType().Name, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen, Tag = this };
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
             foreach (var page in Render())
             {
                 panel.Controls.Add(new PictureBox { Image = page.ToBitmap(96), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(10) });
             }
             form.Controls.Add(panel);
+            // The preview's own print command, to the default printer.
+            var tools = new ToolStrip();
+            tools.Items.Add(new ToolStripButton("Tisk", null, (s, e) =>
+            {
+                try { Print(); }
+                catch (Exception ex) { MessageBox.Show(ex.Message, form.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+            }) { DisplayStyle = ToolStripItemDisplayStyle.Text });
+            form.Controls.Add(tools);
             form.FormClosed += (s, e) => { foreach (Control c in panel.Controls) ((PictureBox)c).Image.Dispose(); };
             return form;
         }
