@@ -72,6 +72,16 @@ namespace ZenroVex
             return Convert.ToInt32(this.main.DbScalar("SELECT COUNT(*) FROM faktury WHERE cisloDokladu = @p0 AND COALESCE(prefix, '') = @p1 AND ID <> @p2", f.cisloDokladu, f.prefix ?? "", f.ID)) > 0;
         }
 
+        /// <summary>
+        /// Barva řádku v seznamu faktur: neuhrazené modře, po splatnosti červeně, uhrazené bez barvy.
+        /// </summary>
+        public static System.Drawing.Color BarvaFaktury(object uhrazenoVse, object datumSplatnosti)
+        {
+            if (Hodnota(uhrazenoVse ?? DBNull.Value, typeof(bool)) is true) return System.Drawing.Color.Empty;
+            DateTime splatnost = (DateTime)Hodnota(datumSplatnosti ?? DBNull.Value, typeof(DateTime));
+            return splatnost != DateTime.MinValue && splatnost < DateTime.Today ? System.Drawing.Color.Red : System.Drawing.Color.Blue;
+        }
+
         public Faktura Nacti(int id)
         {
             DataTable t = this.main.DbTable("SELECT * FROM faktury WHERE ID = @p0", id);

@@ -243,6 +243,9 @@ namespace ZenroVex
 
         private void gvFaktury_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
+            if (e.RowHandle < 0) return;
+            System.Drawing.Color barva = FakturaLogika.BarvaFaktury(this.gvFaktury.GetRowCellValue(e.RowHandle, "uhrazenoVse"), this.gvFaktury.GetRowCellValue(e.RowHandle, "datumSplatnosti"));
+            if (!barva.IsEmpty) e.Appearance.ForeColor = barva;
         }
 
         // Seznam faktur má jen nabídku položek faktury ("Upravit položky").
@@ -406,6 +409,8 @@ namespace ZenroVex
 
         private void btnUhraditPokladnou_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            int id = this.UlozenaFaktura();
+            if (id > 0 && this.main.UhraditHotovePokladnou(id)) this.Obnov(id);
         }
 
         private void btnFillOdb_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -419,6 +424,9 @@ namespace ZenroVex
 
         private void btnLoadFromAres_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (this.Radek == null) return;
+            Subjekt s = this.main.NactiOdberateleZAres(this.teFaOdbIC.Text);
+            if (s != null) this.VyplnOdberatele(s);
         }
 
         private void btnOpisTabulky_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -474,6 +474,7 @@ namespace ZenroVex
             {
                 okno.ShowDialog(this);
             }
+            this.ObnovFaktury(this.focusedFaktura == null ? 0 : this.focusedFaktura.ID);
         }
 
         private void btnVytvoritFakturu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -555,11 +556,20 @@ namespace ZenroVex
         private void btnFakturyNacistZAres_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (this.focusedFaktura == null) return;
-            string ic = Regex.Replace(this.teFaOdbIC.Text ?? "", @"\s", "");
+            Subjekt s = this.NactiOdberateleZAres(this.teFaOdbIC.Text);
+            if (s != null) this.VyplnOdberatele(s);
+        }
+
+        /// <summary>
+        /// Načte odběratele podle IČ z ARES (adresa strAresUrl); při chybě to oznámí a vrátí null. Volá i okno Faktury.
+        /// </summary>
+        public Subjekt NactiOdberateleZAres(string icText)
+        {
+            string ic = Regex.Replace(icText ?? "", @"\s", "");
             if (!Regex.IsMatch(ic, "^[0-9]{1,8}$"))
             {
                 MessageBox.Show(this, "Zadejte IČ odběratele (nejvýše 8 číslic).", "ARES", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
+                return null;
             }
             string adresa = (this.iniSettings.IniReadValue("SettingsGlobal", "strAresUrl") ?? "").Trim();
             Subjekt s;
@@ -571,7 +581,7 @@ namespace ZenroVex
             catch (Exception ex) when (ex is WebException || ex is Newtonsoft.Json.JsonException || ex is UriFormatException || ex is NotSupportedException)
             {
                 MessageBox.Show(this, "Údaje z ARES se nepodařilo načíst: " + ex.Message, "ARES", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
+                return null;
             }
             finally
             {
@@ -580,9 +590,8 @@ namespace ZenroVex
             if (s == null)
             {
                 MessageBox.Show(this, "Subjekt s IČ " + ic + " nebyl v ARES nalezen.", "ARES", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
             }
-            this.VyplnOdberatele(s);
+            return s;
         }
 
         private void btnFakturyPrevzitZArdresare_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -628,14 +637,23 @@ namespace ZenroVex
         private void btnFakturyUhraditHotove_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Faktura f = this.UlozenaFaktura();
-            if (f == null) return;
+            if (f != null && this.UhraditHotovePokladnou(f.ID)) this.ObnovFaktury(f.ID);
+        }
+
+        /// <summary>
+        /// Uhradí zbytek dokladu účtenkou v pokladně; true, když byla účtenka ukončena a úhrada zapsána. Volá i okno Faktury.
+        /// </summary>
+        public bool UhraditHotovePokladnou(int id)
+        {
+            Faktura f = this.FakturyLogika.Nacti(id);
+            if (f == null) return false;
             decimal zbyva = FakturaLogika.Zbyva(f);
             if (f.uhrazenoVse || zbyva == 0m)
             {
                 MessageBox.Show(this, "Doklad " + f.prefix + f.cisloDokladu + " je uhrazen.", "Uhradit hotově", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
+                return false;
             }
-            if (!this.UctenkaPrazdna()) return;
+            if (!this.UctenkaPrazdna()) return false;
             this.PridejRadekUctenky("", "Úhrada dokladu " + f.prefix + f.cisloDokladu, 0m, 1m, zbyva);
             this.UkoncitUctenku();
             if (Convert.ToInt32(this.DbScalar("SELECT COUNT(*) FROM uctenka")) > 0)
@@ -643,10 +661,10 @@ namespace ZenroVex
                 // Účtenka nebyla ukončena: řádek úhrady se z ní zase odebere.
                 this.DbExec("DELETE FROM uctenka");
                 this.ObnovUctenku();
-                return;
+                return false;
             }
             this.FakturyLogika.ZaevidujUhradu(f, zbyva);
-            this.ObnovFaktury(f.ID);
+            return true;
         }
 
         private void btnFakturyPolozkyCancel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -680,9 +698,9 @@ namespace ZenroVex
         // Neuhrazené faktury modře, po splatnosti červeně.
         private void gvFaktury_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
-            if (e.RowHandle < 0 || FakturaLogika.Hodnota(this.gvFaktury.GetRowCellValue(e.RowHandle, "uhrazenoVse") ?? DBNull.Value, typeof(bool)) is true) return;
-            object splatnost = FakturaLogika.Hodnota(this.gvFaktury.GetRowCellValue(e.RowHandle, "datumSplatnosti") ?? DBNull.Value, typeof(DateTime));
-            e.Appearance.ForeColor = (DateTime)splatnost != DateTime.MinValue && (DateTime)splatnost < DateTime.Today ? Color.Red : Color.Blue;
+            if (e.RowHandle < 0) return;
+            Color barva = FakturaLogika.BarvaFaktury(this.gvFaktury.GetRowCellValue(e.RowHandle, "uhrazenoVse"), this.gvFaktury.GetRowCellValue(e.RowHandle, "datumSplatnosti"));
+            if (!barva.IsEmpty) e.Appearance.ForeColor = barva;
         }
 
         private void gvFaktury_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
