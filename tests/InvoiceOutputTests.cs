@@ -53,16 +53,6 @@ namespace Tests
             }
         }
 
-        // Odpoví na dialog pro výběr souboru (uložit i otevřít) zadáním cesty.
-        private static Action<Form> File(string path)
-        {
-            return form =>
-            {
-                All(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                ((IButtonControl)form.AcceptButton).PerformClick();
-            };
-        }
-
         private static void Select(Form1 main, params long[] cisla)
         {
             GridView grid = Pos.Get<GridView>(main, "gvFaktury");
@@ -114,7 +104,7 @@ namespace Tests
             Assert.Equal("Faktura - daňový doklad FV2024001", title);
 
             string pdf = Path.Combine(folder, "f.pdf");
-            Click(main, "btnFakturyExportPDF", File(pdf), Pos.CloseMessage);
+            Click(main, "btnFakturyExportPDF", Pos.Soubor(pdf), Pos.CloseMessage);
             string text = PdfText(pdf);
             foreach (string part in new[] { "Faktura - daňový doklad č. FV2024001", "Dodavatel:", "Pekárna Zlatý klas s.r.o.", "DIČ: CZ12345678", "Plátce DPH", "Bankovní účet: 123456789/0800",
                 "Odběratel:", "Kavárna U Mostu", "Jan Novák", "602 00 Brno", "Příjemce:", "Sklad Brno-Jih", "Variabilní symbol: 2024001", "Konstantní symbol: 308", "Číslo objednávky: OBJ-7",
@@ -184,7 +174,7 @@ namespace Tests
 
             // ISDOC: soubor na každou fakturu, platný podle schématu ISDOC 6.0.2.
             string isdoc = Path.Combine(folder, "a.isdoc");
-            Click(main, "btnFakturyExportISDOC", File(isdoc), Pos.CloseMessage);
+            Click(main, "btnFakturyExportISDOC", Pos.Soubor(isdoc), Pos.CloseMessage);
             string schema = Path.Combine(Path.GetDirectoryName(typeof(InvoiceOutputTests).Assembly.Location), "..", "..", "..", "data", "isdoc-invoice-6.0.2.xsd");
             var settings = new XmlReaderSettings { ValidationType = ValidationType.Schema };
             settings.Schemas.Add("http://isdoc.cz/namespace/2013", schema);
@@ -207,7 +197,7 @@ namespace Tests
             ExportMenu(main);
             Assert.True(stereoItem.Enabled);
             string stereo = Path.Combine(folder, "stereo.xml");
-            Click(main, "btnFakturyExportXMLstereo", File(stereo), Pos.CloseMessage);
+            Click(main, "btnFakturyExportXMLstereo", Pos.Soubor(stereo), Pos.CloseMessage);
             doc.Load(stereo);
             Assert.Equal("DocumentPack", doc.DocumentElement.Name);
             decimal net = doc.SelectNodes("//Row/LineNet").Cast<XmlNode>().Sum(n => decimal.Parse(n.InnerText, System.Globalization.CultureInfo.InvariantCulture));
@@ -222,7 +212,7 @@ namespace Tests
             main.GetType().GetMethod("btnFakturyExportXMLCustom_Popup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { custom, EventArgs.Empty });
             Assert.Equal("Seznam", custom.ItemLinks.Single().Caption);
             string csv = Path.Combine(folder, "seznam.txt");
-            Pos.Answer(File(csv), Pos.CloseMessage);
+            Pos.Answer(Pos.Soubor(csv), Pos.CloseMessage);
             custom.ItemLinks[0].Item.PerformClick();
             Pos.Pump();
             Assert.Equal("2024001;1158;2|", System.IO.File.ReadAllText(csv).Trim());
@@ -235,13 +225,13 @@ namespace Tests
             Form1 main = StartWithInvoices(out string folder);
             Select(main, 2024001, 2024002, 2024003);
             string xml = Path.Combine(folder, "faktury.xml");
-            Click(main, "btnFakturyExportXML", File(xml), Pos.CloseMessage);
+            Click(main, "btnFakturyExportXML", Pos.Soubor(xml), Pos.CloseMessage);
             SQLiteConnection first = Pos.Get<SQLiteConnection>(main, "sqlConn");
 
             string other = Pos.NewDataFolder();
             Form1 fresh = Pos.Start(other);
             Pos.Messages.Clear();
-            Click(fresh, "btnFakturyImportXML", File(xml), Pos.CloseMessage);
+            Click(fresh, "btnFakturyImportXML", Pos.Soubor(xml), Pos.CloseMessage);
             Assert.Contains(Pos.Messages, m => m.Contains("Načteno faktur: 3"));
             SQLiteConnection second = Pos.Get<SQLiteConnection>(fresh, "sqlConn");
             Assert.Equal(Dump(first), Dump(second));
@@ -254,12 +244,12 @@ namespace Tests
             string foreign = Path.Combine(other, "cizi.xml");
             System.IO.File.WriteAllText(foreign, "<invoices><invoice no=\"77\" total=\"99.50\" text=\"Servis\"/></invoices>");
             int before = Pos.Get<GridView>(fresh, "gvFaktury").RowCount;
-            Click(fresh, "btnFakturyImportXMLCustom", File(Path.Combine(other, "data", "Cizi.xslt")), File(foreign), Pos.CloseMessage);
+            Click(fresh, "btnFakturyImportXMLCustom", Pos.Soubor(Path.Combine(other, "data", "Cizi.xslt")), Pos.Soubor(foreign), Pos.CloseMessage);
             Assert.Equal(before + 1, Pos.Get<GridView>(fresh, "gvFaktury").RowCount);
             Assert.Equal("Servis", Query(second, "SELECT p.Nazev FROM faktury f JOIN uctenkaArchiv p ON p.UctenkaID = f.UctenkaID WHERE f.cisloDokladu = 77"));
 
             Pos.Messages.Clear();
-            Click(fresh, "btnFakturyImportXML", File(foreign), Pos.CloseMessage);
+            Click(fresh, "btnFakturyImportXML", Pos.Soubor(foreign), Pos.CloseMessage);
             Assert.Contains(Pos.Messages, m => m.Contains("nelze načíst") && m.Contains("<Faktury>"));
             Assert.Equal(before + 1, Pos.Get<GridView>(fresh, "gvFaktury").RowCount);
             fresh.Dispose();

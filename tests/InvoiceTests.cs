@@ -15,14 +15,6 @@ namespace Tests
 {
     public class InvoiceTests
     {
-        private static readonly Action<Form> Ano = f => { f.DialogResult = DialogResult.Yes; f.Close(); };
-
-        private static void Klik(Form1 main, string polozka)
-        {
-            Pos.Get<BarItem>(main, polozka).PerformClick();
-            Pos.Pump();
-        }
-
         private static void Zadej(Form1 main, string editor, object hodnota)
         {
             Pos.Get<BaseEdit>(main, editor).EditValue = hodnota;
@@ -41,22 +33,22 @@ namespace Tests
         // Nová faktura s odběratelem a jednou položkou (cena s DPH), uložená.
         private static void NovaFaktura(Form1 main, string typ, string odberatel, string nazev, decimal sazba, decimal mnozstvi, decimal cena, decimal sleva = 0m)
         {
-            Klik(main, "btnFakturyAdd");
+            Pos.Klik(main, "btnFakturyAdd");
             Zadej(main, "comboFaTypFaktury", typ);
             Zadej(main, "teFaOdbNazev", odberatel);
-            Klik(main, "btnFakturySave");
+            Pos.Klik(main, "btnFakturySave");
             Polozka(main, nazev, sazba, mnozstvi, cena, sleva);
         }
 
         private static void Polozka(Form1 main, string nazev, decimal sazba, decimal mnozstvi, decimal cena, decimal sleva = 0m)
         {
-            Klik(main, "btnFakturyPolozkyNew");
+            Pos.Klik(main, "btnFakturyPolozkyNew");
             Zadej(main, "teFaPolozkyNazev", nazev);
             Zadej(main, "teFaPolozkyDPH", sazba);
             Zadej(main, "teFaPolozkyMnozstvi", mnozstvi);
             Zadej(main, "teFaPolozkyCena", cena);
             Zadej(main, "teFaPolozkySleva", sleva);
-            Klik(main, "btnFakturyPolozkySave");
+            Pos.Klik(main, "btnFakturyPolozkySave");
         }
 
         private static Form1 Start()
@@ -72,14 +64,14 @@ namespace Tests
         public void InvoiceIsNumberedSavedWithItemsAndTotalledPerVatRateWithRoundingAndAdvance()
         {
             Form1 main = Start();
-            Klik(main, "btnFakturyAdd");
+            Pos.Klik(main, "btnFakturyAdd");
             Assert.Equal(1, D(Pos.Get<BaseEdit>(main, "teFaCisloDokladu").EditValue));
             Assert.Equal("1", Pos.Get<BaseEdit>(main, "teFaVarSym").EditValue);
             Assert.Equal("Pekařství Klas", Pos.Get<BaseEdit>(main, "teFaDodNazev").EditValue);
             Zadej(main, "teFaOdbNazev", "Hotel Lípa");
             Zadej(main, "comboFaZpusobUhrady", "hotově");
             Zadej(main, "teFaCastkaZalohy", "100");
-            Klik(main, "btnFakturySave");
+            Pos.Klik(main, "btnFakturySave");
             Polozka(main, "Chléb", 21m, 2m, 121.50m);
             Polozka(main, "Koláče", 12m, 1m, 99.99m, 10m);
 
@@ -96,18 +88,18 @@ namespace Tests
             Assert.Equal(333.00m, D(Pos.Get<BaseEdit>(main, "teFaCastkaCelkem").EditValue));
 
             // Bankovním převodem se nezaokrouhluje; změna hlavičky přepočítá součty.
-            Klik(main, "btnFakturyEdit");
+            Pos.Klik(main, "btnFakturyEdit");
             Zadej(main, "comboFaZpusobUhrady", "bank. převodem");
-            Klik(main, "btnFakturySave");
+            Pos.Klik(main, "btnFakturySave");
             Assert.Equal(232.99m, D(Faktura(main, 1)["castkaKPlatbe"]));
 
-            Klik(main, "btnFakturyAdd");
+            Pos.Klik(main, "btnFakturyAdd");
             Assert.Equal(2, D(Pos.Get<BaseEdit>(main, "teFaCisloDokladu").EditValue));
-            Klik(main, "btnFakturyCancel");
+            Pos.Klik(main, "btnFakturyCancel");
             Assert.Equal("Počet záznamů: 1", Pos.Get<LabelControl>(main, "laPocetZaznamu").Text);
 
-            Pos.Answer(Ano);
-            Klik(main, "btnFakturyDelete");
+            Pos.Answer(Pos.Ano);
+            Pos.Klik(main, "btnFakturyDelete");
             Assert.Equal(0L, main.DbScalar("SELECT COUNT(*) FROM faktury"));
             Assert.Equal(0L, main.DbScalar("SELECT COUNT(*) FROM uctenkaArchiv"));
             main.Dispose();
@@ -119,9 +111,9 @@ namespace Tests
             Form1 main = Start();
             NovaFaktura(main, "Proforma", "Hotel Lípa", "Catering", 21m, 1m, 1210m);
             Pos.Answer(Pos.Type("teValue", "1210", "btnSubmit"));
-            Klik(main, "btnFakturyZaevidovatUhradu");
+            Pos.Klik(main, "btnFakturyZaevidovatUhradu");
 
-            Klik(main, "popBtnFakturaFromProforma");
+            Pos.Klik(main, "popBtnFakturaFromProforma");
             DataRow faktura = Faktura(main, 2);
             Assert.Equal("Faktura", faktura["typDokladu"]);
             Assert.Equal(1210m, D(faktura["castkaCelkem"]));
@@ -129,7 +121,7 @@ namespace Tests
             Assert.Equal(0m, D(faktura["castkaKPlatbe"]));
             Assert.Equal("Hotel Lípa", faktura["odbNazev"]);
 
-            Klik(main, "popBtnDobropisFromFaktura");
+            Pos.Klik(main, "popBtnDobropisFromFaktura");
             DataRow dobropis = Faktura(main, 3);
             Assert.Equal("Dobropis", dobropis["typDokladu"]);
             Assert.Equal(-1000m, D(dobropis["dphZaklZ"]));
@@ -140,9 +132,9 @@ namespace Tests
             // Dobropis není faktura: z něj dobropis nevznikne, kopie ano.
             Pos.Messages.Clear();
             Pos.Answer(Pos.CloseMessage);
-            Klik(main, "popBtnDobropisFromFaktura");
+            Pos.Klik(main, "popBtnDobropisFromFaktura");
             Assert.Contains("není faktura", Pos.Messages.Single());
-            Klik(main, "popBtnDuplicate");
+            Pos.Klik(main, "popBtnDuplicate");
             DataRow kopie = Faktura(main, 4);
             Assert.Equal("Dobropis", kopie["typDokladu"]);
             Assert.Equal(-1210m, D(kopie["castkaCelkem"]));
@@ -156,14 +148,14 @@ namespace Tests
             Form1 main = Start();
             NovaFaktura(main, "Faktura", "Hotel Lípa", "Dort", 12m, 1m, 560m);
             Pos.Answer(Pos.Type("teValue", "200", "btnSubmit"));
-            Klik(main, "btnFakturyZaevidovatUhradu");
+            Pos.Klik(main, "btnFakturyZaevidovatUhradu");
             Assert.Equal(200m, D(Faktura(main, 1)["uhrazenoKc"]));
             Assert.False(Convert.ToBoolean(Faktura(main, 1)["uhrazenoVse"]));
 
             // Dialog nabízí zbývající částku.
             string nabidnuto = null;
             Pos.Answer(form => { nabidnuto = form.Controls.Find("teValue", true)[0].Text; Pos.Type("teValue", nabidnuto, "btnSubmit")(form); });
-            Klik(main, "btnFakturyZaevidovatUhradu");
+            Pos.Klik(main, "btnFakturyZaevidovatUhradu");
             Assert.Equal("360.00", nabidnuto);
             Assert.Equal(560m, D(Faktura(main, 1)["uhrazenoKc"]));
             Assert.True(Convert.ToBoolean(Faktura(main, 1)["uhrazenoVse"]));
@@ -176,10 +168,10 @@ namespace Tests
             Form1 main = Start();
             main.PridejRadekUctenky("K1", "Rohlík", 12m, 10m, 3.50m);
             main.PridejRadekUctenky("K2", "Víno", 21m, 1m, 250m);
-            Klik(main, "btnVytvoritFakturu");
+            Pos.Klik(main, "btnVytvoritFakturu");
             Zadej(main, "teFaOdbNazev", "Škola Zelená");
             Assert.Equal(285m, D(Pos.Get<BaseEdit>(main, "teFaCastkaCelkem").EditValue));
-            Klik(main, "btnSaveFaktura");
+            Pos.Klik(main, "btnSaveFaktura");
 
             Assert.Equal(0L, main.DbScalar("SELECT COUNT(*) FROM uctenka"));
             DataRow f = Faktura(main, 1);
@@ -196,13 +188,13 @@ namespace Tests
         public void CustomerSavedToTheAddressBookIsTakenIntoAnotherInvoice()
         {
             Form1 main = Start();
-            Klik(main, "btnFakturyAdd");
+            Pos.Klik(main, "btnFakturyAdd");
             Zadej(main, "teFaOdbNazev", "Hotel Lípa");
             Zadej(main, "teFaOdbUlice", "Nádražní 5");
             Zadej(main, "teFaOdbIC", "04612744");
             Pos.Answer(Pos.CloseMessage);
-            Klik(main, "btnPridatDoAdresare");
-            Klik(main, "btnFakturySave");
+            Pos.Klik(main, "btnPridatDoAdresare");
+            Pos.Klik(main, "btnFakturySave");
 
             // V adresáři přibude druhý odběratel zapsaný do tabulky.
             Pos.Answer(form =>
@@ -212,17 +204,17 @@ namespace Tests
                 t.Rows.Add(DBNull.Value, "Škola Zelená", "", "Školní 1", "60200", "Brno", "", "");
                 ((Button)form.Controls.Find("btnZavrit", true)[0]).PerformClick();
             });
-            Klik(main, "btnOdberatele");
+            Pos.Klik(main, "btnOdberatele");
             Assert.Equal(2L, main.DbScalar("SELECT COUNT(*) FROM odberatele"));
 
-            Klik(main, "btnFakturyAdd");
+            Pos.Klik(main, "btnFakturyAdd");
             Pos.Answer(form =>
             {
                 DataGridView grid = (DataGridView)form.Controls.Find("gridOdberatele", true)[0];
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[1].Value, "Hotel Lípa")).Cells[1];
                 ((Button)form.Controls.Find("btnPrevzit", true)[0]).PerformClick();
             });
-            Klik(main, "btnFakturyPrevzitZArdresare");
+            Pos.Klik(main, "btnFakturyPrevzitZArdresare");
             Assert.Equal("Hotel Lípa", Pos.Get<BaseEdit>(main, "teFaOdbNazev").EditValue);
             Assert.Equal("Nádražní 5", Pos.Get<BaseEdit>(main, "teFaOdbUlice").EditValue);
             Assert.Equal("04612744", Pos.Get<BaseEdit>(main, "teFaOdbIC").EditValue);
@@ -245,9 +237,9 @@ namespace Tests
                     Assert.StartsWith("ARES: http://127.0.0.1:" + port, ares.StandardOutput.ReadLine());
                     Form1 main = Start();
                     main.iniSettings.IniWriteValue("SettingsGlobal", "strAresUrl", "http://127.0.0.1:" + port + "/ekonomicke-subjekty-v-be/rest");
-                    Klik(main, "btnFakturyAdd");
+                    Pos.Klik(main, "btnFakturyAdd");
                     Zadej(main, "teFaOdbIC", "27145697");
-                    Klik(main, "btnFakturyNacistZAres");
+                    Pos.Klik(main, "btnFakturyNacistZAres");
                     Assert.Equal("Pekárna U Mlýna s.r.o.", Pos.Get<BaseEdit>(main, "teFaOdbNazev").EditValue);
                     Assert.Equal("Palackého třída 1520/12", Pos.Get<BaseEdit>(main, "teFaOdbUlice").EditValue);
                     Assert.Equal("61200", Pos.Get<BaseEdit>(main, "teFaOdbPSC").EditValue);
@@ -257,7 +249,7 @@ namespace Tests
                     Pos.Messages.Clear();
                     Zadej(main, "teFaOdbIC", "12345679");
                     Pos.Answer(Pos.CloseMessage);
-                    Klik(main, "btnFakturyNacistZAres");
+                    Pos.Klik(main, "btnFakturyNacistZAres");
                     Assert.Contains("12345679 nebyl v ARES nalezen", Pos.Messages.Single());
                     Assert.Equal("Pekárna U Mlýna s.r.o.", Pos.Get<BaseEdit>(main, "teFaOdbNazev").EditValue);
                     main.Dispose();

@@ -47,31 +47,10 @@ namespace Tests
             Pos.Pump();
         }
 
-        private static void Klik(Form okno, string polozka)
-        {
-            Pos.Get<BarItem>(okno, polozka).PerformClick();
-        }
-
         private static void Vyber(Form okno, int cislo)
         {
             GridView seznam = Pos.Get<GridView>(okno, "gvFaktury");
             seznam.FocusedRowHandle = Enumerable.Range(0, seznam.RowCount).First(i => FakturaLogika.Castka(seznam.GetRowCellValue(i, "cisloDokladu")) == cislo);
-        }
-
-        private static Action<Form> Soubor(string cesta)
-        {
-            return form =>
-            {
-                Control.ControlCollection ovladace = form.Controls;
-                Queue<Control> fronta = new Queue<Control>(ovladace.Cast<Control>());
-                while (fronta.Count > 0)
-                {
-                    Control c = fronta.Dequeue();
-                    if (c is ComboBox box && box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = cesta;
-                    foreach (Control k in c.Controls) fronta.Enqueue(k);
-                }
-                ((IButtonControl)form.AcceptButton).PerformClick();
-            };
         }
 
         private static string Faktury(Form1 main)
@@ -105,17 +84,17 @@ namespace Tests
                 Assert.Equal("Hotel Lípa", Pos.Get<BaseEdit>(okno, "teFaOdbNazev").EditValue);
 
                 // Hotově se částka k platbě zaokrouhlí na koruny (FakturaLogika, jako v hlavním okně).
-                Klik(okno, "barButtonItemRecordEdit");
+                Pos.Klik(okno, "barButtonItemRecordEdit");
                 Pos.Get<BaseEdit>(okno, "teFaOdbNazev").EditValue = "Hotel Lípa a.s.";
                 Pos.Get<BaseEdit>(okno, "comboFaZpusobUhrady").EditValue = "hotově";
-                Klik(okno, "barButtonItemRecordSave");
+                Pos.Klik(okno, "barButtonItemRecordSave");
                 DataRow f = main.DbTable("SELECT * FROM faktury WHERE cisloDokladu = 1").Rows[0];
                 Assert.Equal("Hotel Lípa a.s.", f["odbNazev"]);
                 Assert.Equal(100m, FakturaLogika.Castka(f["castkaKPlatbe"]));
                 Assert.Equal(0.40m, FakturaLogika.Castka(f["castkaZaokrouhleni"]));
                 Assert.Equal("Hotel Lípa a.s.", Pos.Get<BaseEdit>(okno, "teFaOdbNazev").EditValue);
 
-                Klik(okno, "barButtonItemRecordEdit");
+                Pos.Klik(okno, "barButtonItemRecordEdit");
                 Pos.Get<BaseEdit>(okno, "teFaOdbNazev").EditValue = "Neuloženo";
                 okno.Close();
             }, otazkaBox => { otazka = otazkaBox.Text; otazkaBox.DialogResult = DialogResult.No; otazkaBox.Close(); });
@@ -134,7 +113,7 @@ namespace Tests
             Okno(main, okno =>
             {
                 Vyber(okno, 2);
-                Klik(okno, "btnUpravitPolozky");
+                Pos.Klik(okno, "btnUpravitPolozky");
             });
             Assert.Equal(new[] { "Rohlík|10|35", "Chléb|1|45" }, main.DbTable("SELECT Nazev, Mnozstvi, CenaCelkem FROM uctenka ORDER BY ID").Rows.Cast<DataRow>()
                 .Select(r => r[0] + "|" + FakturaLogika.Castka(r[1]).ToString("0.##") + "|" + FakturaLogika.Castka(r[2]).ToString("0.##")));
@@ -154,10 +133,10 @@ namespace Tests
             main.DbExec("UPDATE faktury SET poznamka = @p0 WHERE cisloDokladu = 2", "Volat předem\r\nvrátnice");
             Okno(main, okno =>
             {
-                Klik(okno, "btnExportCSV");
-                Klik(okno, "btnExportXML");
+                Pos.Klik(okno, "btnExportCSV");
+                Pos.Klik(okno, "btnExportXML");
                 okno.Close();
-            }, Soubor(csv), Pos.CloseMessage, Soubor(xml), Pos.CloseMessage);
+            }, Pos.Soubor(csv), Pos.CloseMessage, Pos.Soubor(xml), Pos.CloseMessage);
 
             foreach (KeyValuePair<string, string> import in new Dictionary<string, string> { { "btnImportFromCSV", csv }, { "btnImportFromXML", xml } })
             {
@@ -166,10 +145,10 @@ namespace Tests
                 Pos.Messages.Clear();
                 Okno(nova, okno =>
                 {
-                    Klik(okno, import.Key);
+                    Pos.Klik(okno, import.Key);
                     radky = Pos.Get<GridView>(okno, "gvFaktury").RowCount;
                     okno.Close();
-                }, Soubor(import.Value), Pos.CloseMessage);
+                }, Pos.Soubor(import.Value), Pos.CloseMessage);
                 Assert.Contains("Načteno faktur: 2", Pos.Messages.Single());
                 Assert.Equal(2, radky);
                 // Import XML (FakturaVystupy) vrací konce řádků textu jako \n.

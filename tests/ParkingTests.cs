@@ -56,8 +56,6 @@ namespace Tests
             typeof(Control).GetMethod("On" + udalost, Skryte).Invoke(mapa, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
         }
 
-        private static readonly Action<Form> Ano = f => { f.DialogResult = DialogResult.Yes; f.Close(); };
-
         // The program on a new data folder with "Používat stoly" on.
         private static Form1 StartSeStoly(string folder)
         {
@@ -116,7 +114,7 @@ namespace Tests
             Assert.Equal(1, rozprac.RowCount);
             Assert.Equal("Jan Novák", rozprac.GetRowCellValue(0, "Nazev"));
             rozprac.FocusedRowHandle = 0;
-            Pos.Answer(Ano);
+            Pos.Answer(Pos.Ano);
             Klavesa(rozprac, Keys.Delete);
             Pos.Get<DevExpress.XtraEditors.SearchControl>(main, "scRozpracovane").Text = "";
             Assert.Equal(1, rozprac.RowCount);

@@ -83,6 +83,27 @@ namespace Tests
             };
         }
 
+        public static readonly Action<Form> Ano = f => { f.DialogResult = DialogResult.Yes; f.Close(); };
+
+        // Clicks a ribbon or menu item of a window.
+        public static void Klik(Form okno, string polozka)
+        {
+            Get<DevExpress.XtraBars.BarItem>(okno, polozka).PerformClick();
+            Pump();
+        }
+
+        // Fills the file name of a Mono file dialog (a modal form) and confirms it.
+        public static Action<Form> Soubor(string cesta)
+        {
+            return form =>
+            {
+                System.Reflection.BindingFlags bf = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                object dialog = form.GetType().GetField("owner", bf).GetValue(form);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(dialog)).Text = cesta;
+                form.AcceptButton.PerformClick();
+            };
+        }
+
         // Closes a message box, keeping its caption and text.
         public static void CloseMessage(Form box)
         {

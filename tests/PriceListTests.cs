@@ -14,18 +14,6 @@ namespace Tests
 {
     public class PriceListTests
     {
-        // Fills the file name of a Mono file dialog (a modal form) and confirms it.
-        private static Action<Form> Soubor(string cesta)
-        {
-            return form =>
-            {
-                BindingFlags bf = BindingFlags.NonPublic | BindingFlags.Instance;
-                object dialog = form.GetType().GetField("owner", bf).GetValue(form);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(dialog)).Text = cesta;
-                form.AcceptButton.PerformClick();
-            };
-        }
-
         private static void Klikni(Form editor, string nastroj)
         {
             ((ToolStrip)editor.Controls.Find("tsNastroje", true)[0]).Items[nastroj].PerformClick();
@@ -157,7 +145,7 @@ namespace Tests
             string folder;
             Form1 main = StartSCenikem(out folder);
             string soubor = Path.Combine(folder, "cenik.csv");
-            Pos.Answer(Soubor(soubor), Pos.CloseMessage);
+            Pos.Answer(Pos.Soubor(soubor), Pos.CloseMessage);
             Pos.Get<BarButtonItem>(main, "btnPriceListExportCSV").PerformClick();
             string[] radky = File.ReadAllLines(soubor);
             Assert.Equal(3, radky.Length);
@@ -165,7 +153,7 @@ namespace Tests
 
             File.WriteAllLines(soubor, radky.Select(r => r.Replace("K2;Voda;15", "K2;Voda perlivá;16,50")).Concat(new[] { "K4;Čaj;25;0;;;ks;12;Nápoje;3;;;" }));
             Pos.Sql(folder, "UPDATE cenik SET Poznamka = 'jiná' WHERE Kod = 'K1'");
-            Pos.Answer(Soubor(soubor), Pos.CloseMessage);
+            Pos.Answer(Pos.Soubor(soubor), Pos.CloseMessage);
             Pos.Get<BarButtonItem>(main, "btnPriceListImportFromCSV").PerformClick();
 
             Assert.Contains("1 nových", Pos.Messages.Last());
@@ -205,7 +193,7 @@ namespace Tests
             string folder;
             Form1 main = StartSCenikem(out folder);
             string soubor = Path.Combine(folder, "cenik.xml");
-            Pos.Answer(Soubor(soubor), Pos.CloseMessage);
+            Pos.Answer(Pos.Soubor(soubor), Pos.CloseMessage);
             Pos.Get<BarButtonItem>(main, "btnPriceListExportXML").PerformClick();
             string xml = File.ReadAllText(soubor);
             Assert.Contains("<Nazev>Rohlík</Nazev>", xml);
@@ -219,7 +207,7 @@ namespace Tests
             Assert.Equal("Voda", main.priceList.Single(p => p.Kod == "K2").Nazev);
 
             File.WriteAllText(soubor, zmeneny);
-            Pos.Answer(Soubor(soubor), Pos.CloseMessage);
+            Pos.Answer(Pos.Soubor(soubor), Pos.CloseMessage);
             Pos.Get<BarButtonItem>(main, "btnPriceListImportXML").PerformClick();
             Assert.Equal("Voda neperlivá", main.priceList.Single(p => p.Kod == "K2").Nazev);
             Assert.Equal(30m, main.priceList.Single(p => p.Kod == "K6").Cena);

@@ -15,22 +15,6 @@ namespace Tests
 {
     public class ToolsTests
     {
-        private static readonly Action<Form> Ano = f => { f.DialogResult = DialogResult.Yes; f.Close(); };
-
-        private static void Klik(Form1 main, string polozka)
-        {
-            Pos.Get<BarItem>(main, polozka).PerformClick();
-        }
-
-        private static IEnumerable<Control> Vse(Control c)
-        {
-            foreach (Control k in c.Controls)
-            {
-                yield return k;
-                foreach (Control x in Vse(k)) yield return x;
-            }
-        }
-
         private static Action<Form> Zaskrtni(string prvek, bool hodnota)
         {
             return f => ((CheckBox)f.Controls.Find(prvek, true)[0]).Checked = hodnota;
@@ -52,7 +36,7 @@ namespace Tests
                     f => f.Controls.Find("ScaleTilesItemsFontSize", true)[0].Text = "14,5", Pos.Type("intNapovedaZpozdeni", "pul", "btnUlozit")),
                 Pos.CloseMessage,
                 Pos.Type("intNapovedaZpozdeni", "800", "btnUlozit"));
-            Klik(main, "barButtonItemSettings");
+            Pos.Klik(main, "barButtonItemSettings");
             Assert.Single(Pos.Messages, m => m.Contains("pul"));
             Assert.Equal("Pekárna U Mlýna", main.SettingsFirmaNazev);
             Assert.True(main.SettingsPlatceDPH);
@@ -73,9 +57,9 @@ namespace Tests
         {
             string folder = Pos.NewDataFolder();
             Form1 main = Pos.Start(folder);
-            Klik(main, "barButtonItemLoadWorkspace2");
-            Klik(main, "barCheckItemViewLarge");
-            Klik(main, "barCheckItemSkinBlue");
+            Pos.Klik(main, "barButtonItemLoadWorkspace2");
+            Pos.Klik(main, "barCheckItemViewLarge");
+            Pos.Klik(main, "barCheckItemSkinBlue");
             Assert.Equal(DockingStyle.Left, Pos.Get<DockPanel>(main, "dpCheckout").Dock);
             main.Close();
             main.Dispose();
@@ -88,8 +72,8 @@ namespace Tests
             Assert.True(Pos.Get<BarCheckItem>(main, "barCheckItemSkinBlue").Checked);
             Assert.Equal("Office 2010 Blue", DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName);
 
-            Klik(main, "barButtonLoadWorkspaceDefault");
-            Klik(main, "barCheckItemSkinLight");
+            Pos.Klik(main, "barButtonLoadWorkspaceDefault");
+            Pos.Klik(main, "barCheckItemSkinLight");
             Assert.Equal(DockingStyle.Right, Pos.Get<DockPanel>(main, "dpCheckout").Dock);
             Assert.Equal(DockVisibility.Visible, Pos.Get<DockPanel>(main, "dpPricelist").Visibility);
             main.Dispose();
@@ -118,20 +102,16 @@ namespace Tests
             main.DbExec("INSERT INTO cenik (Kod, Nazev, Cena, SazbaDPH) VALUES (@p0, @p1, @p2, @p3)", "K1", "Rohlík", 3.5m, 12m);
             main.iniSettings.IniWriteValue("SettingsGlobal", "strFirmaNazev", "Před zálohou");
             Pos.Answer(Pos.CloseMessage);
-            Klik(main, "btnBackupDB");
+            Pos.Klik(main, "btnBackupDB");
             string zaloha = Directory.GetFiles(Path.Combine(folder, "data", "archiv"), "*.zip").Single();
 
             main.DbExec("DELETE FROM cenik");
             main.DbExec("INSERT INTO cenik (Kod, Nazev, Cena, SazbaDPH) VALUES (@p0, @p1, @p2, @p3)", "K2", "Chléb", 40m, 12m);
             main.iniSettings.IniWriteValue("SettingsGlobal", "strFirmaNazev", "Po záloze");
             Pos.Answer(
-                f =>
-                {
-                    Vse(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = zaloha;
-                    Vse(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-                },
-                Ano, Pos.CloseMessage);
-            Klik(main, "btnRestoreBackupDB");
+                Pos.Soubor(zaloha),
+                Pos.Ano, Pos.CloseMessage);
+            Pos.Klik(main, "btnRestoreBackupDB");
             Assert.Equal(new[] { "K1" }, main.priceList.Select(p => p.Kod).ToArray());
             Assert.Equal("Před zálohou", main.SettingsFirmaNazev);
             main.Dispose();
@@ -150,7 +130,7 @@ namespace Tests
                     f => f.Controls.Find("teJmeno", true)[0].Text = "Eva", Pos.Type("teKod", "2468", "btnUlozit")),
                 Pos.CloseMessage,
                 f => ((Button)f.Controls.Find("btnZavrit", true)[0]).PerformClick());
-            Klik(main, "btnSpravaUzivatelu");
+            Pos.Klik(main, "btnSpravaUzivatelu");
             Assert.Single(Pos.Messages, m => m.Contains("jiný uživatel"));
             System.Data.DataTable uzivatele = main.DbTable("SELECT UserName, CodeHash, Rights FROM uzivatele");
             Assert.Single(uzivatele.Rows);
@@ -158,7 +138,7 @@ namespace Tests
             Assert.Equal("P50,P60", uzivatele.Rows[0]["Rights"]);
 
             Pos.Answer(Pos.Type("teValue", "1111", "btnSubmit"), Pos.CloseMessage, Pos.Type("teValue", "2468", "btnSubmit"));
-            Klik(main, "btnLogOut");
+            Pos.Klik(main, "btnLogOut");
             Assert.Contains(Pos.Messages, m => m.Contains("heslo"));
             Assert.Equal("Petr Malý", main.UserName);
             using (PopupDialog pohyb = new PopupDialog(main, "Vklad / výběr", "Částka:", "", DevExpress.XtraEditors.Mask.MaskType.None, "", true))
@@ -191,14 +171,14 @@ namespace Tests
                 Pos.Messages.Clear();
                 main.SettingsServisUrl = "http://127.0.0.1:" + port + "/";
                 Pos.Answer(Pos.CloseMessage);
-                Klik(main, "barCheckUpdate");
+                Pos.Klik(main, "barCheckUpdate");
                 Assert.Contains("odmítl", Pos.Messages.Single());
 
                 server.Kill();
                 server.WaitForExit();
                 Pos.Messages.Clear();
                 Pos.Answer(Pos.CloseMessage);
-                Klik(main, "barCheckUpdate");
+                Pos.Klik(main, "barCheckUpdate");
                 Assert.Contains("nepodařilo kontaktovat", Pos.Messages.Single());
                 main.Dispose();
             }

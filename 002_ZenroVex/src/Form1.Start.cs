@@ -219,42 +219,7 @@ namespace ZenroVex
                 adapter.Fill(this.dataSetMain, "uzivatele");
             }
 
-            this.priceList = new List<PriceListItem>();
-            this.sqlCmd.Parameters.Clear();
-            this.sqlCmd.CommandText = "SELECT ID, Kod, PLU, EAN, Nazev, MJ, Skupina, Cena, CenaNakup, SazbaDPH, Mnozstvi, Poznamka, Varianta, EETSpec FROM cenik ORDER BY Nazev";
-            using (SQLiteDataReader r = this.sqlCmd.ExecuteReader())
-            {
-                while (r.Read())
-                {
-                    this.priceList.Add(new PriceListItem
-                    {
-                        ID = Convert.ToInt32(r["ID"]),
-                        Kod = Convert.ToString(r["Kod"]),
-                        PLU = Convert.ToString(r["PLU"]),
-                        EAN = Convert.ToString(r["EAN"]),
-                        Nazev = Convert.ToString(r["Nazev"]),
-                        MJ = Convert.ToString(r["MJ"]),
-                        Skupina = Convert.ToString(r["Skupina"]),
-                        Cena = DbDecimal(r["Cena"]),
-                        CenaNakup = DbDecimal(r["CenaNakup"]),
-                        SazbaDPH = DbDecimal(r["SazbaDPH"]),
-                        Mnozstvi = DbDecimal(r["Mnozstvi"]),
-                        Poznamka = Convert.ToString(r["Poznamka"]),
-                        Varianta = Convert.ToString(r["Varianta"]),
-                        EETSpec = Convert.ToString(r["EETSpec"])
-                    });
-                }
-            }
-
-            this.priceListGroups = new List<PriceListGroup>();
-            this.sqlCmd.CommandText = "SELECT ID, Skupina FROM skupiny ORDER BY Skupina";
-            using (SQLiteDataReader r = this.sqlCmd.ExecuteReader())
-            {
-                while (r.Read())
-                {
-                    this.priceListGroups.Add(new PriceListGroup { ID = Convert.ToInt32(r["ID"]), Skupina = Convert.ToString(r["Skupina"]) });
-                }
-            }
+            this.NactiCenik();
 
             // Pro každé označení (Z, S, T, 0) platí sazba s nejpozdějším datem platnosti do dneška.
             this.priceListDPH = new List<PriceListDPH>();
@@ -270,7 +235,6 @@ namespace ZenroVex
             this.sqlCmd.Parameters.Clear();
 
             this.dsSqlPokladnicka.Fill();
-            this.dsSqlPokladnickaCenik.Fill();
             this.dsSqlFaktury.Fill();
             this.dsSqlFakturyPolozky.Fill();
         }
