@@ -36,20 +36,12 @@ namespace ZenroVex
 
         private DataTable Tabulka(string sql, params object[] hodnoty)
         {
-            DataTable t = new DataTable();
-            using (SQLiteCommand cmd = this.Prikaz(sql, hodnoty))
-            using (SQLiteDataAdapter a = new SQLiteDataAdapter(cmd))
-            {
-                a.Fill(t);
-            }
-            return t;
+            return Form1.DbTable(this.conn, sql, hodnoty);
         }
 
         private SQLiteCommand Prikaz(string sql, object[] hodnoty)
         {
-            SQLiteCommand cmd = new SQLiteCommand(sql, this.conn);
-            for (int i = 0; i < hodnoty.Length; i++) cmd.Parameters.AddWithValue("@p" + i, hodnoty[i] ?? DBNull.Value);
-            return cmd;
+            return Form1.DbPrikaz(this.conn, sql, hodnoty);
         }
 
         // ---- data faktury ----

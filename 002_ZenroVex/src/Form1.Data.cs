@@ -28,8 +28,13 @@ namespace ZenroVex
 
         public DataTable DbTable(string sql, params object[] hodnoty)
         {
+            return DbTable(this.sqlConn, sql, hodnoty);
+        }
+
+        public static DataTable DbTable(SQLiteConnection spojeni, string sql, params object[] hodnoty)
+        {
             DataTable tabulka = new DataTable();
-            using (SQLiteCommand cmd = this.DbPrikaz(sql, hodnoty))
+            using (SQLiteCommand cmd = DbPrikaz(spojeni, sql, hodnoty))
             using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd))
             {
                 adapter.Fill(tabulka);
@@ -39,7 +44,12 @@ namespace ZenroVex
 
         private SQLiteCommand DbPrikaz(string sql, object[] hodnoty)
         {
-            SQLiteCommand cmd = new SQLiteCommand(sql, this.sqlConn);
+            return DbPrikaz(this.sqlConn, sql, hodnoty);
+        }
+
+        public static SQLiteCommand DbPrikaz(SQLiteConnection spojeni, string sql, object[] hodnoty)
+        {
+            SQLiteCommand cmd = new SQLiteCommand(sql, spojeni);
             for (int i = 0; i < hodnoty.Length; i++)
             {
                 cmd.Parameters.AddWithValue("@p" + i, hodnoty[i] ?? DBNull.Value);
