@@ -189,6 +189,13 @@ namespace ZenroVex
                 e.Handled = true;
                 return;
             }
+            if (e.KeyCode == Keys.F11)
+            {
+                // F11 odloží účtenku mezi rozpracované (nápověda tlačítek "Odložit rozpracovanou").
+                this.btnSaveRozprac.PerformClick();
+                e.Handled = true;
+                return;
+            }
             // Čtečka posílá znaky v rozestupech pod 50 ms, člověk pomaleji.
             DateTime ted = DateTime.Now;
             this.rychleKlavesy = (ted - this.lastKeyTimestamp).TotalMilliseconds < 50 ? this.rychleKlavesy + 1 : 0;
