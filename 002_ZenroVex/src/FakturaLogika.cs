@@ -73,6 +73,14 @@ namespace ZenroVex
         }
 
         /// <summary>
+        /// Proč doklad nejde uložit pod svým číslem (chybí nebo je obsazené), jinak null.
+        /// </summary>
+        public string ChybaCisla(Faktura f)
+        {
+            return f.cisloDokladu <= 0 ? "Zadejte číslo dokladu." : this.CisloObsazeno(f) ? "Doklad číslo " + f.prefix + f.cisloDokladu + " už existuje." : null;
+        }
+
+        /// <summary>
         /// Barva řádku v seznamu faktur: neuhrazené modře, po splatnosti červeně, uhrazené bez barvy.
         /// </summary>
         public static System.Drawing.Color BarvaFaktury(object uhrazenoVse, object datumSplatnosti)

@@ -130,7 +130,7 @@ namespace ZenroVex
                 PropertyInfo p = typeof(Faktura).GetProperty(Sloupec(editor));
                 p.SetValue(f, FakturaLogika.Hodnota(editor.EditValue ?? DBNull.Value, p.PropertyType));
             }
-            string chyba = f.cisloDokladu <= 0 ? "Zadejte číslo dokladu." : logika.CisloObsazeno(f) ? "Doklad číslo " + f.prefix + f.cisloDokladu + " už existuje." : null;
+            string chyba = logika.ChybaCisla(f);
             if (chyba != null)
             {
                 MessageBox.Show(this, chyba, "Uložit fakturu", MessageBoxButtons.OK, MessageBoxIcon.Warning);

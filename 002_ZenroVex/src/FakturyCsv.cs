@@ -29,7 +29,7 @@ namespace ZenroVex
         /// </summary>
         public static int Import(FakturaLogika logika, string soubor)
         {
-            List<List<string>> radky = Cti(File.ReadAllText(soubor, Encoding.UTF8));
+            List<List<string>> radky = Form1.CtiCsv(File.ReadAllText(soubor, Encoding.UTF8));
             List<string> zahlavi = radky.Count == 0 ? new List<string>() : radky[0];
             PropertyInfo[] vlastnosti = zahlavi.Select(n => n == "ID" || n == "UctenkaID" ? null : typeof(Faktura).GetProperty(n.Trim())).ToArray();
             if (zahlavi.Count == 0 || vlastnosti.Contains(null)) throw new InvalidDataException("Záhlaví (první řádek) má obsahovat jména sloupců faktur, oddělená středníkem.");
@@ -48,33 +48,7 @@ namespace ZenroVex
         private static string Pole(object v)
         {
             string s = v is DateTime d ? d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : Convert.ToString(v, CultureInfo.InvariantCulture);
-            return s.IndexOfAny(new[] { ';', '"', '\r', '\n' }) < 0 ? s : "\"" + s.Replace("\"", "\"\"") + "\"";
-        }
-
-        // Řádky a pole CSV; pole v uvozovkách může obsahovat středník, "" a konec řádku.
-        private static List<List<string>> Cti(string text)
-        {
-            List<List<string>> radky = new List<List<string>>();
-            List<string> pole = new List<string>();
-            StringBuilder hodnota = new StringBuilder();
-            bool uvozovky = false;
-            for (int i = 0; i <= text.Length; i++)
-            {
-                char c = i < text.Length ? text[i] : '\n';
-                if (uvozovky && c == '"' && i + 1 < text.Length && text[i + 1] == '"') hodnota.Append(text[i++]);
-                else if (c == '"') uvozovky = !uvozovky;
-                else if (uvozovky && i < text.Length || c != ';' && c != '\r' && c != '\n') hodnota.Append(c);
-                else
-                {
-                    pole.Add(hodnota.ToString());
-                    hodnota.Clear();
-                    if (c == ';') continue;
-                    if (c == '\r' && i + 1 < text.Length && text[i + 1] == '\n') i++;
-                    if (pole.Count > 1 || pole[0].Length > 0) radky.Add(pole);
-                    pole = new List<string>();
-                }
-            }
-            return radky;
+            return Form1.PoleCsv(s);
         }
     }
 }

@@ -414,13 +414,14 @@ namespace ZenroVex
             return ulozeno;
         }
 
-        private static string PoleCsv(string hodnota)
+        // Pole CSV se středníkem; hodnotu s oddělovačem, uvozovkou nebo koncem řádku dá do uvozovek.
+        internal static string PoleCsv(string hodnota)
         {
             return hodnota.IndexOfAny(new[] { ';', '"', '\r', '\n' }) < 0 ? hodnota : "\"" + hodnota.Replace("\"", "\"\"") + "\"";
         }
 
         // Rozdělí text CSV na řádky a pole; pole v uvozovkách může obsahovat oddělovač, "" a konec řádku.
-        private static List<List<string>> CtiCsv(string text)
+        internal static List<List<string>> CtiCsv(string text)
         {
             int konecZahlavi = text.IndexOfAny(new[] { '\r', '\n' });
             string zahlavi = konecZahlavi < 0 ? text : text.Substring(0, konecZahlavi);

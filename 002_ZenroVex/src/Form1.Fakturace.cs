@@ -216,7 +216,7 @@ namespace ZenroVex
             Faktura f = this.focusedFaktura;
             if (f == null) return false;
             if (this.fakturaEditace) this.CtiFakturu();
-            string chyba = f.cisloDokladu <= 0 ? "Zadejte číslo dokladu." : this.FakturyLogika.CisloObsazeno(f) ? "Doklad číslo " + f.prefix + f.cisloDokladu + " už existuje." : null;
+            string chyba = this.FakturyLogika.ChybaCisla(f);
             if (chyba != null)
             {
                 MessageBox.Show(this, chyba, "Uložit fakturu", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -160,10 +160,10 @@ namespace ZenroVex
                 Directory.CreateDirectory(slozka);
                 string soubor = slozka + string.Concat(nazev.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c)) + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss", CultureInfo.InvariantCulture) + ".csv";
                 StringBuilder csv = new StringBuilder();
-                csv.AppendLine(string.Join(";", data.Columns.Cast<DataColumn>().Select(c => CsvPole(c.ColumnName))));
+                csv.AppendLine(string.Join(";", data.Columns.Cast<DataColumn>().Select(c => PoleCsv(c.ColumnName))));
                 foreach (DataRow r in data.Rows)
                 {
-                    csv.AppendLine(string.Join(";", r.ItemArray.Select(v => CsvPole(Convert.ToString(v)))));
+                    csv.AppendLine(string.Join(";", r.ItemArray.Select(v => PoleCsv(Convert.ToString(v)))));
                 }
                 File.WriteAllText(soubor, csv.ToString(), Encoding.UTF8);
                 MessageBox.Show("Export \"" + nazev + "\" (" + data.Rows.Count + " řádků) je uložen do souboru\r\n" + soubor, "Univerzální export", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -172,11 +172,6 @@ namespace ZenroVex
             {
                 MessageBox.Show("Export \"" + nazev + "\" se nepodařil.\r\n" + ex.Message, "Univerzální export", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-        }
-
-        private static string CsvPole(string hodnota)
-        {
-            return hodnota.IndexOfAny(new[] { ';', '"', '\r', '\n' }) >= 0 ? "\"" + hodnota.Replace("\"", "\"\"") + "\"" : hodnota;
         }
 
         private void btnCreateSQLTemplate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
