@@ -42,6 +42,18 @@ namespace Tests
             return report;
         }
 
+        // Answers the period dialog (PopupDialog) of a report: od 0:00 to doKdy 23:59.
+        private static Action<Form> Obdobi(DateTime od, DateTime doKdy)
+        {
+            return form =>
+            {
+                ((DevExpress.XtraEditors.DateEdit)form.Controls.Find("dateEdit", true)[0]).DateTime = od;
+                ((DevExpress.XtraEditors.DateEdit)form.Controls.Find("dateEdit2", true)[0]).DateTime = doKdy;
+                ((DevExpress.XtraEditors.TimeSpanEdit)form.Controls.Find("timeEdit2", true)[0]).EditValue = "23:59";
+                ((IButtonControl)form.Controls.Find("btnSubmit", true)[0]).PerformClick();
+            };
+        }
+
         private static string Label(XtraReport report, string name)
         {
             return Pos.Get<XRLabel>(report, name).Text;
@@ -132,15 +144,8 @@ namespace Tests
             Uctenka(folder, den1.AddHours(10), 80m, 30m, "Karta");
             Uctenka(folder, den2.AddHours(23).AddMinutes(59).AddSeconds(30), 20m, 0m, "Hotovost");
             Uctenka(folder, den2.AddDays(1), 777m, 0m, "Hotovost");
-            Action<Form> obdobi(DateTime od, DateTime doKdy) => form =>
-            {
-                ((DevExpress.XtraEditors.DateEdit)form.Controls.Find("dateEdit", true)[0]).DateTime = od;
-                ((DevExpress.XtraEditors.DateEdit)form.Controls.Find("dateEdit2", true)[0]).DateTime = doKdy;
-                ((DevExpress.XtraEditors.TimeSpanEdit)form.Controls.Find("timeEdit2", true)[0]).EditValue = "23:59";
-                ((IButtonControl)form.Controls.Find("btnSubmit", true)[0]).PerformClick();
-            };
             Pos.Messages.Clear();
-            Pos.Answer(obdobi(den2, den1), Pos.CloseMessage, obdobi(den1, den2));
+            Pos.Answer(Obdobi(den2, den1), Pos.CloseMessage, Obdobi(den1, den2));
             Pos.Get<BarButtonItem>(main, "barSestavaDenniTrzby").PerformClick();
             Assert.Contains("Datum od musí být dříve než datum do", Pos.Messages.Single());
 
@@ -149,6 +154,22 @@ namespace Tests
             Assert.Equal(new[] { den1.ToString("dd.MM.yyyy") + "|2|100|30|50|180", den2.ToString("dd.MM.yyyy") + "|1|20|0|0|20" },
                 data.Rows.Cast<DataRow>().Select(x => string.Join("|", x.ItemArray.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)))));
             Assert.Contains(Kc(200m), r.Bands.OfType<ReportFooterBand>().Single().Controls.Select(c => c.Text));
+            main.Dispose();
+        }
+
+        [Fact]
+        public void SalesByItemKeepAFractionalQuantityAfterAWholeOne()
+        {
+            string folder = Pos.NewDataFolder();
+            Form1 main = Pos.Start(folder);
+            Uctenka(folder, DateTime.Today.AddHours(8), 30m, 0m, "Hotovost", "Chléb", 12m, 30m);
+            Uctenka(folder, DateTime.Today.AddHours(9), 45m, 0m, "Hotovost", "Pivo", 21m, 45m);
+            Pos.Sql(folder, "INSERT INTO uctenkaArchiv (UctenkaID, Nazev, SazbaDPH, Mnozstvi, CenaCelkem) VALUES ((SELECT MAX(ID) FROM prodejArchiv), 'Pivo', 21, 0.5, 22.5)");
+            Pos.Answer(Obdobi(DateTime.Today, DateTime.Today));
+            Pos.Get<BarButtonItem>(main, "barProdejePoPolozkach").PerformClick();
+
+            DataTable data = (DataTable)Nahled<XtraReport>().DataSource;
+            Assert.Equal(new[] { "Chléb|1", "Pivo|1.5" }, data.Rows.Cast<DataRow>().Select(x => x["Název"] + "|" + Convert.ToString(x["Množství"], CultureInfo.InvariantCulture)));
             main.Dispose();
         }
 

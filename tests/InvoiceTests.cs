@@ -119,6 +119,7 @@ namespace Tests
             Assert.Equal(1210m, D(faktura["castkaCelkem"]));
             Assert.Equal(1210m, D(faktura["castkaZalohy"]));
             Assert.Equal(0m, D(faktura["castkaKPlatbe"]));
+            Assert.True(Convert.ToBoolean(faktura["uhrazenoVse"]));
             Assert.Equal("Hotel Lípa", faktura["odbNazev"]);
 
             Pos.Klik(main, "popBtnDobropisFromFaktura");
@@ -139,6 +140,25 @@ namespace Tests
             Assert.Equal("Dobropis", kopie["typDokladu"]);
             Assert.Equal(-1210m, D(kopie["castkaCelkem"]));
             Assert.False(Convert.ToBoolean(kopie["uhrazenoVse"]));
+            main.Dispose();
+        }
+
+        [Fact]
+        public void AfterASearchIsClearedTheHeaderAndAPaymentBelongToTheHighlightedInvoice()
+        {
+            Form1 main = Start();
+            NovaFaktura(main, "Faktura", "Hotel Lípa", "Dort", 12m, 1m, 560m);
+            NovaFaktura(main, "Faktura", "Pekárna Novák", "Chléb", 12m, 1m, 100m);
+            // Hledání nechá jen zaměřenou fakturu 2; po jeho zrušení je na stejném řádku faktura 1.
+            DevExpress.XtraGrid.Views.Grid.GridView seznam = Pos.Get<DevExpress.XtraGrid.Views.Grid.GridView>(main, "gvFaktury");
+            Zadej(main, "searchControl1", "Novák");
+            Zadej(main, "searchControl1", "");
+            Pos.Pump();
+            object zvyraznena = seznam.GetRowCellValue(seznam.FocusedRowHandle, "cisloDokladu");
+            Assert.Equal(D(zvyraznena), D(Pos.Get<BaseEdit>(main, "teFaCisloDokladu").EditValue));
+            Pos.Answer(Pos.Type("teValue", "50", "btnSubmit"));
+            Pos.Klik(main, "btnFakturyZaevidovatUhradu");
+            Assert.Equal(50m, D(Faktura(main, (int)D(zvyraznena))["uhrazenoKc"]));
             main.Dispose();
         }
 

@@ -47,7 +47,9 @@ namespace Tests
                 Klikni(form, "btnUlozit");
                 t = ((EditorCeniku)form).Tabulka;
                 t.Select("Kod = 'K3'")[0]["Cena"] = 49m;
-                t.Select("Kod = 'K2'")[0].Delete();
+                DataGridView grid = (DataGridView)form.Controls.Find("dgvTabulka", true)[0];
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells["Kod"].Value, "K2")).Cells["Nazev"];
+                Klikni(form, "btnSmazat");
                 Klikni(form, "btnUlozit");
                 Klikni(form, "btnZavrit");
             });

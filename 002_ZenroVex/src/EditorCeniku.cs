@@ -1,14 +1,13 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 
 namespace ZenroVex
 {
     /// <summary>
-    /// Okno úprav ceníku nebo skupin: řádky se přidávají na posledním řádku tabulky, upravují v buňkách a mažou
-    /// tlačítkem Smazat (nebo klávesou Delete); Uložit je předá funkci uloz a tabulku načte znovu. Nástroje jsou
-    /// položky ribbonu, které se spustí po uložení změn.
+    /// Okno úprav ceníku nebo skupin: řádky se přidávají na posledním řádku tabulky, upravují v buňkách (čísla
+    /// s desetinnou tečkou; chybnou hodnotu okno odmítne hlášením) a mažou tlačítkem Smazat řádek (nebo klávesou Delete);
+    /// Uložit předá změny funkci uloz a tabulku načte znovu. Nástroje jsou položky ribbonu, které se spustí po uložení změn.
     /// </summary>
     public class EditorCeniku : Form
     {
@@ -49,7 +48,6 @@ namespace ZenroVex
             this.dgvTabulka.Name = "dgvTabulka";
             this.dgvTabulka.Dock = DockStyle.Fill;
             this.dgvTabulka.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvTabulka.CellParsing += this.dgvTabulka_CellParsing;
             this.dgvTabulka.DataError += this.dgvTabulka_DataError;
             this.dgvTabulka.DataBindingComplete += this.dgvTabulka_DataBindingComplete;
             this.tsNastroje.Name = "tsNastroje";
@@ -98,18 +96,8 @@ namespace ZenroVex
             DataGridViewRow radek = this.dgvTabulka.CurrentRow;
             if (radek != null && !radek.IsNewRow)
             {
-                this.dgvTabulka.Rows.Remove(radek);
-            }
-        }
-
-        // Čísla se zadávají s desetinnou čárkou i tečkou.
-        private void dgvTabulka_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
-        {
-            decimal cislo;
-            if (e.DesiredType == typeof(decimal) && decimal.TryParse(Convert.ToString(e.Value).Replace(',', '.').Replace(" ", ""), NumberStyles.Number, CultureInfo.InvariantCulture, out cislo))
-            {
-                e.Value = cislo;
-                e.ParsingApplied = true;
+                this.dgvTabulka.CurrentCell = null;
+                this.BindingContext[this.Tabulka].RemoveAt(radek.Index);
             }
         }
 

@@ -239,7 +239,7 @@ namespace ZenroVex
 
         /// <summary>
         /// Nový doklad podle faktury id: kopie (typ stejný), faktura z proformy (zaplacené zálohou), dobropis (záporné množství).
-        /// Dostane nové číslo a dnešní data, je neuhrazený; uloží se i s položkami.
+        /// Dostane nové číslo a dnešní data, je neuhrazený, pokud zbývá co platit; uloží se i s položkami.
         /// </summary>
         public Faktura Prevod(int id, TypFaktury typ)
         {
@@ -267,6 +267,7 @@ namespace ZenroVex
             this.Odepis("UctenkaID = @p0", f.UctenkaID, 1);
             this.Prepocitej(f, this.Polozky(f.UctenkaID));
             this.Uloz(f);
+            this.ZaevidujUhradu(f, 0m);
             return f;
         }
 

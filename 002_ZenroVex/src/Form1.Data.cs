@@ -35,9 +35,19 @@ namespace ZenroVex
         {
             DataTable tabulka = new DataTable();
             using (SQLiteCommand cmd = DbPrikaz(spojeni, sql, hodnoty))
-            using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd))
+            using (SQLiteDataReader reader = cmd.ExecuteReader())
             {
-                adapter.Fill(tabulka);
+                // Sloupec bez deklarovaného typu (SUM, ROUND, ...) nese každou hodnotu tak, jak ji drží SQLite, ne typ prvního řádku.
+                for (int i = 0; i < reader.FieldCount; i++)
+                {
+                    tabulka.Columns.Add(reader.GetName(i), string.IsNullOrEmpty(reader.GetDataTypeName(i)) ? typeof(object) : reader.GetFieldType(i));
+                }
+                object[] radek = new object[reader.FieldCount];
+                while (reader.Read())
+                {
+                    reader.GetValues(radek);
+                    tabulka.LoadDataRow(radek, true);
+                }
             }
             return tabulka;
         }

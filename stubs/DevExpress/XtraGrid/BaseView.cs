@@ -214,6 +214,8 @@ namespace DevExpress.XtraGrid.Views.Base
         void ApplyFilter()
         {
             if (!(cm?.List is IBindingListView lv) || !lv.SupportsFiltering) return;
+            DataRow focused = GetDataRow(FocusedRowHandle);
+            int handle = prevPosition;
             string f = ToRowFilter(filter);
             string find = findText.Trim();
             if (find.Length > 0 && lv is DataView dv)
@@ -225,6 +227,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             try { if (f.Length == 0) lv.RemoveFilter(); else lv.Filter = f; }
             catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException || ex is InvalidOperationException) { lv.RemoveFilter(); }
+            // the same handle may now show another record: that too is a change of the focused row
+            if (prevPosition == handle && GetDataRow(FocusedRowHandle) != focused) { prevPosition = FocusedRowHandle; OnFocusedRowChanged(handle, prevPosition); }
         }
 
         static string ToRowFilter(string criteria)
