@@ -1,4 +1,4 @@
-// Stand-in for the licence and update web services (SOAP 1.1 UpdateService and cyravex at http://tempuri.org/): answers each call, and as a licence server always refuses.
+// Stand-in for the licence and update web service (SOAP 1.1 UpdateService at http://tempuri.org/): answers the calls the program makes, and as a licence server always refuses.
 using System;
 using System.IO;
 using System.Linq;
@@ -41,16 +41,13 @@ namespace LicenceService
             }
         }
 
-        // The result of each operation of both proxies; a refusing licence server grants nothing.
+        // The result of each operation the program calls; a refusing licence server grants nothing.
         static object Result(string operation)
         {
             switch (operation)
             {
                 case "CheckService": return true;
-                case "CheckLicEnter": case "WritePC": case "SaveStreamToFile": case "LogUpdate": return false;
-                case "GetTrialDays": return 0;
-                case "GetUniqueIDDokl": return "";
-                case "CheckLicEnterEx": case "CheckLicEnterEx1": case "LogUpdateS": case "SaveStreamToFileMsg": return Odmitnuto;
+                case "CheckLicEnterEx1": return Odmitnuto;
                 default: return null;
             }
         }
@@ -64,7 +61,7 @@ namespace LicenceService
             XElement body = result == null
                 ? new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", "Neznámá operace " + operation))
                 : new XElement(Tempuri + (operation + "Response"), new XElement(Tempuri + (operation + "Result"),
-                    result is bool ? XmlConvert.ToString((bool)result) : result is int ? XmlConvert.ToString((int)result) : (string)result));
+                    result is bool ? XmlConvert.ToString((bool)result) : (string)result));
             byte[] data = Encoding.UTF8.GetBytes(new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body))).ToString());
             context.Response.StatusCode = result == null ? 500 : 200;
             context.Response.ContentType = "text/xml; charset=utf-8";

@@ -5,7 +5,7 @@ using System.Web.Services.Protocols;
 namespace ZenroVex.WebUpdateService
 {
 	/// <summary>
-	/// Klient webové služby UpdateService (SOAP): licence, dostupnost služby, záznam aktualizací.
+	/// Klient webové služby UpdateService (SOAP): licence a dostupnost služby.
 	/// Adresu služby dostává v konstruktoru.
 	/// </summary>
 	[DesignerCategory("code")]
@@ -15,18 +15,6 @@ namespace ZenroVex.WebUpdateService
 		public UpdateService(string url)
 		{
 			this.Url = url;
-		}
-
-		[SoapDocumentMethod("http://tempuri.org/CheckLicEnter")]
-		public bool CheckLicEnter(string licence)
-		{
-			return (bool)this.Invoke("CheckLicEnter", new object[] { licence })[0];
-		}
-
-		[SoapDocumentMethod("http://tempuri.org/CheckLicEnterEx")]
-		public string CheckLicEnterEx(string licence, string pc)
-		{
-			return (string)this.Invoke("CheckLicEnterEx", new object[] { licence, pc })[0];
 		}
 
 		[SoapDocumentMethod("http://tempuri.org/CheckLicEnterEx1")]
@@ -39,18 +27,6 @@ namespace ZenroVex.WebUpdateService
 		public bool CheckService()
 		{
 			return (bool)this.Invoke("CheckService", new object[0])[0];
-		}
-
-		[SoapDocumentMethod("http://tempuri.org/LogUpdate")]
-		public bool LogUpdate(string text)
-		{
-			return (bool)this.Invoke("LogUpdate", new object[] { text })[0];
-		}
-
-		[SoapDocumentMethod("http://tempuri.org/LogUpdateS")]
-		public string LogUpdateS(string text)
-		{
-			return (string)this.Invoke("LogUpdateS", new object[] { text })[0];
 		}
 	}
 }
