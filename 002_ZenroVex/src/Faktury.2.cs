@@ -3,12 +3,15 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Windows.Forms.VisualStyles;
+using DevExpress.XtraReports.Parameters;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.Utils.Menu;
@@ -17,6 +20,7 @@ using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using DevExpress.Data;
+using DevExpress.XtraGrid.Menu;
 
 namespace ZenroVex
 {

@@ -12,6 +12,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraReports.Parameters;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using SkiaSharp;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
 
