@@ -173,7 +173,7 @@ namespace Tests
             BarSubItem export = Pos.Get<BarSubItem>(main, "barExport");
             typeof(Form1).GetMethod("barExport_Popup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { export, EventArgs.Empty });
             Pos.Answer(Pos.CloseMessage);
-            export.ItemLinks.Single(l => l.Caption == "Položky").Item.PerformClick();
+            export.ItemLinks.Single(l => l.Item.Caption == "Položky").Item.PerformClick();
 
             string csv = Directory.GetFiles(Path.Combine(folder, "data", "export"), "Položky_*.csv").Single();
             Assert.Equal(new[] { "Nazev;CenaCelkem", "\"Káva; velká \"\"extra\"\"\";" + Convert.ToString(45m) }, File.ReadAllLines(csv));

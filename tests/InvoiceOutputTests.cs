@@ -210,10 +210,10 @@ namespace Tests
                 "<xsl:template match=\"/\"><xsl:for-each select=\"Faktury/Faktura\"><xsl:value-of select=\"cisloDokladu\"/>;<xsl:value-of select=\"castkaKPlatbe\"/>;<xsl:value-of select=\"count(Polozky/Polozka)\"/>|</xsl:for-each></xsl:template></xsl:stylesheet>");
             BarSubItem custom = Pos.Get<BarSubItem>(main, "btnFakturyExportXMLCustom");
             main.GetType().GetMethod("btnFakturyExportXMLCustom_Popup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { custom, EventArgs.Empty });
-            Assert.Equal("Seznam", custom.ItemLinks.Single().Caption);
+            Assert.Equal("Seznam", custom.ItemLinks.Single().Item.Caption);
             string csv = Path.Combine(folder, "seznam.txt");
             Pos.Answer(Pos.Soubor(csv), Pos.CloseMessage);
-            custom.ItemLinks[0].Item.PerformClick();
+            custom.ItemLinks.Single().Item.PerformClick();
             Pos.Pump();
             Assert.Equal("2024001;1158;2|", System.IO.File.ReadAllText(csv).Trim());
             main.Dispose();

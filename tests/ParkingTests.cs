@@ -109,7 +109,7 @@ namespace Tests
             Assert.Equal(2, Pocet(main, "SELECT COUNT(*) FROM nakupRozpracPolozky WHERE RozpracID = @p0", jan));
 
             Pos.Answer(Pos.Type("teValue", "Jan Novák", "btnSubmit"));
-            Nabidka(rozprac, RadekNazvu(rozprac, "Jan"), "Přejmenovat").PerformClick();
+            Pos.Klik(Nabidka(rozprac, RadekNazvu(rozprac, "Jan"), "Přejmenovat"));
             Pos.Get<DevExpress.XtraEditors.SearchControl>(main, "scRozpracovane").Text = "nov";
             Assert.Equal(1, rozprac.RowCount);
             Assert.Equal("Jan Novák", rozprac.GetRowCellValue(0, "Nazev"));
@@ -129,13 +129,13 @@ namespace Tests
             main.SettingsNahledPredTiskem = true;
             GridView stoly = Pos.Get<GridView>(main, "gvStoly");
             Pos.Answer(Pos.Type("teValue", "Terasa", "btnSubmit"));
-            Nabidka(stoly, -1, "Přidat stůl").PerformClick();
+            Pos.Klik(Nabidka(stoly, -1, "Přidat stůl"));
             DevExpress.XtraBars.BarSubItem naStul = Pos.Get<DevExpress.XtraBars.BarSubItem>(main, "barSaveStul");
             foreach (decimal cena in new[] { 45m, 30m })
             {
                 main.PridejRadekUctenky("", "Pivo", 21m, 2m, cena);
                 Udalost(naStul, "GetItemData", EventArgs.Empty);
-                naStul.ItemLinks.Single(l => l.Caption == "Terasa").Item.PerformClick();
+                naStul.ItemLinks.Single(l => l.Item.Caption == "Terasa").Item.PerformClick();
                 Assert.Equal(0, Pocet(main, "SELECT COUNT(*) FROM uctenka"));
             }
             Assert.Equal(150m, Convert.ToDecimal(stoly.GetRowCellValue(0, "Cena")));
@@ -143,7 +143,7 @@ namespace Tests
             Klik(stoly, 0);
             Assert.Equal(150m, main.CelkemUctenky());
             Assert.Equal(0m, Convert.ToDecimal(stoly.GetRowCellValue(0, "Cena")));
-            Pos.Get<DevExpress.XtraBars.PopupMenu>(main, "popupMenu1").ItemLinks[0].Item.PerformClick();
+            Pos.Get<DevExpress.XtraBars.PopupMenu>(main, "popupMenu1").ItemLinks.First().Item.PerformClick();
             Assert.Equal(150m, Convert.ToDecimal(stoly.GetRowCellValue(0, "Cena")));
 
             Mys(Pos.Get<Control>(main, "skControlTables"), "MouseDown", 50, 40);
@@ -230,16 +230,16 @@ namespace Tests
             Form1 main = StartSeStoly(Pos.NewDataFolder());
             GridView stoly = Pos.Get<GridView>(main, "gvStoly");
             Pos.Answer(Pos.Type("teValue", "Bar", "btnSubmit"));
-            Nabidka(stoly, -1, "Přidat stůl").PerformClick();
+            Pos.Klik(Nabidka(stoly, -1, "Přidat stůl"));
             main.PridejRadekUctenky("", "Pivo", 21m, 1m, 45m);
             main.PridatNaStul(Convert.ToInt32(stoly.GetRowCellValue(0, "ID")));
             Pos.Answer(f => f.DialogResult = DialogResult.Cancel);
-            Nabidka(stoly, 0, "Ukončit účtenku stolu").PerformClick();
+            Pos.Klik(Nabidka(stoly, 0, "Ukončit účtenku stolu"));
             Assert.Equal(0, Pocet(main, "SELECT COUNT(*) FROM uctenka"));
             Assert.Equal(45m, Convert.ToDecimal(stoly.GetRowCellValue(0, "Cena")));
             Pos.Messages.Clear();
             Pos.Answer(Pos.CloseMessage);
-            Nabidka(stoly, 0, "Smazat").PerformClick();
+            Pos.Klik(Nabidka(stoly, 0, "Smazat"));
             Assert.Single(Pos.Messages, m => m.Contains("otevřený účet"));
             Assert.Equal(1, stoly.RowCount);
             main.Dispose();

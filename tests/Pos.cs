@@ -92,6 +92,12 @@ namespace Tests
             Pump();
         }
 
+        // Clicks an item of a popup menu as the shown menu does.
+        public static void Klik(DevExpress.Utils.Menu.DXMenuItem polozka)
+        {
+            using (ToolStripItem t = (ToolStripItem)typeof(DevExpress.Utils.Menu.DXMenuItem).GetMethod("CreateStripItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(polozka, null)) t.PerformClick();
+        }
+
         // Fills the file name of a Mono file dialog (a modal form) and confirms it.
         public static Action<Form> Soubor(string cesta)
         {

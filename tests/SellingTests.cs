@@ -190,21 +190,21 @@ namespace Tests
             Pos.Get<GridView>(main, "gvCheckout").FocusedRowHandle = 0;
 
             Pos.Answer(Pos.Type("teValue", "4", "btnSubmit"));
-            menu.Single(m => m.Caption == "Změnit množství").PerformClick();
+            Pos.Klik(menu.Single(m => m.Caption == "Změnit množství"));
             Pos.Answer(Pos.Type("teValue", "12,5", "btnSubmit"));
-            menu.Single(m => m.Caption == "Změnit cenu").PerformClick();
+            Pos.Klik(menu.Single(m => m.Caption == "Změnit cenu"));
             Pos.Answer(Pos.Type("teValue", "10", "btnSubmit"));
-            menu.Single(m => m.Caption == "Změnit slevu").PerformClick();
+            Pos.Klik(menu.Single(m => m.Caption == "Změnit slevu"));
             DataRow r = Radky(main)[0];
             Assert.Equal(new[] { 4m, 12.5m, 10m, 45m }, new[] { D(r["Mnozstvi"]), D(r["Cena"]), D(r["Sleva"]), D(r["CenaCelkem"]) });
             Assert.Equal("65.00", Celkem(main));
 
             Pos.Answer(Pos.Type("teValue", "150", "btnSubmit"), Pos.CloseMessage);
-            menu.Single(m => m.Caption == "Změnit slevu").PerformClick();
+            Pos.Klik(menu.Single(m => m.Caption == "Změnit slevu"));
             Assert.Contains(Pos.Messages, m => m.Contains("100 %"));
             Assert.Equal(10m, D(Radky(main)[0]["Sleva"]));
 
-            menu.Single(m => m.Caption == "Smazat položku").PerformClick();
+            Pos.Klik(menu.Single(m => m.Caption == "Smazat položku"));
             Assert.Equal(20m, D(Radky(main).Single()["CenaCelkem"]));
             Assert.Equal("20.00", Celkem(main));
             main.Dispose();

@@ -2,5 +2,5 @@
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum UnboundColumnType { Bound, DateTime }
 }

@@ -61,7 +61,6 @@ namespace DevExpress.DataAccess.Sql
         DataSet data;
         bool filled;
 
-        public SqlDataSource() { }
         public SqlDataSource(IContainer container) { container?.Add(this); }
 
         public string Name { get; set; }

@@ -1,12 +1,11 @@
 // Stand-in for DevExpress.LookAndFeel (UserLookAndFeel, DefaultLookAndFeel, LookAndFeelStyle): a skin name picks plain back/fore colours for open forms.
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public enum LookAndFeelStyle { Flat, UltraFlat, Office2003, Skin }
 
     public class UserLookAndFeel
     {
@@ -15,14 +14,11 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get { return defaultLookAndFeel ?? (defaultLookAndFeel = new UserLookAndFeel()); } }
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public event EventHandler StyleChanged;
         public string SkinName { get { return skinName; } set { SetSkinStyle(value); } }
-        public string ActiveSkinName { get { return skinName; } }
 
         public void SetSkinStyle(string name)
         {
             skinName = name ?? "";
-            StyleChanged?.Invoke(this, EventArgs.Empty);
             if (this != Default) return;
             foreach (Form f in Application.OpenForms) ApplySkin(f);
         }
@@ -39,7 +35,6 @@ namespace DevExpress.LookAndFeel
 
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
     }

@@ -7,9 +7,9 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Default, None, EllipsisCharacter }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, DateTime, Custom }
 
     public class FormatInfo
     {
@@ -36,7 +36,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
         public bool HighPriority { get; set; }
     }
 
@@ -92,6 +91,5 @@ namespace DevExpress.Utils
         public PointFloat(float x, float y) { X = x; Y = y; }
         public float X { get; set; }
         public float Y { get; set; }
-        public System.Drawing.PointF ToPointF() { return new System.Drawing.PointF(X, Y); }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils.Menu (DXMenuItem, DXMenuCheckItem, DXSubMenuItem, DXPopupMenu) shown as a ContextMenuStrip.
+// Stand-in for DevExpress.Utils.Menu (DXMenuItem, DXSubMenuItem, DXPopupMenu) shown as a ContextMenuStrip.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -15,9 +15,7 @@ namespace DevExpress.Utils.Menu
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool BeginGroup { get; set; }
-        public object Tag { get; set; }
         public event EventHandler Click;
-        public void PerformClick() { OnClick(); }
         protected virtual void OnClick() { Click?.Invoke(this, EventArgs.Empty); }
 
         internal virtual ToolStripItem CreateStripItem()
@@ -28,24 +26,11 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public class DXMenuCheckItem : DXMenuItem
-    {
-        public DXMenuCheckItem() { }
-        public DXMenuCheckItem(string caption, bool check = false, Image image = null, EventHandler checkedChanged = null) : base(caption, null, image)
-        { Checked = check; if (checkedChanged != null) CheckedChanged += checkedChanged; }
-        bool isChecked;
-        public bool Checked { get => isChecked; set { if (isChecked == value) return; isChecked = value; CheckedChanged?.Invoke(this, EventArgs.Empty); } }
-        public event EventHandler CheckedChanged;
-        protected override void OnClick() { Checked = !Checked; base.OnClick(); }
-        internal override ToolStripItem CreateStripItem() { var t = (ToolStripMenuItem)base.CreateStripItem(); t.Checked = Checked; return t; }
-    }
-
     public class DXMenuItemCollection : List<DXMenuItem> { }
 
     public class DXSubMenuItem : DXMenuItem
     {
         public DXSubMenuItem() { }
-        public DXSubMenuItem(string caption) { Caption = caption; }
         public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
 
         internal override ToolStripItem CreateStripItem()

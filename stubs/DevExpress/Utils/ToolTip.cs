@@ -30,21 +30,15 @@ namespace DevExpress.Utils
         readonly ToolTip tip = new ToolTip { AutoPopDelay = 5000 };
         public static ToolTipController DefaultController { get { return defaultController ?? (defaultController = new ToolTipController()); } }
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
-        public int InitialDelay { get { return tip.InitialDelay; } set { tip.InitialDelay = value; } }
         public void SetSuperTip(Control control, SuperToolTip superTip) { tip.SetToolTip(control, superTip?.ToString()); }
         public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
-        public void SetAllowHtmlText(Control control, DefaultBoolean value) { }
-        public void ShowHint(string text, System.Drawing.Point screenPoint) { var f = Form.ActiveForm; if (f != null) tip.Show(text, f, f.PointToClient(screenPoint), tip.AutoPopDelay); }
-        public void HideHint() { var f = Form.ActiveForm; if (f != null) tip.Hide(f); }
     }
 
     public class DefaultToolTipController : Component
     {
-        public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer container) { container?.Add(this); }
         public ToolTipController DefaultController { get { return ToolTipController.DefaultController; } }
         public void SetAllowHtmlText(Control control, DefaultBoolean value) { }
-        public void SetSuperTip(Control control, SuperToolTip value) { DefaultController.SetSuperTip(control, value); }
     }
 
     public class HyperlinkClickEventArgs : EventArgs

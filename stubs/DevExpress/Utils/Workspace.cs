@@ -19,7 +19,6 @@ namespace DevExpress.Utils
         public DefaultBoolean AllowTransitionAnimation { get; set; }
         public Control TargetControl { get; set; }
         public object TransitionType { get; set; }
-        public IEnumerable<string> Workspaces { get { return workspaces.Keys; } }
 
         // The panels on the control, with the dock manager's panels whose tab is hidden (out of the control tree).
         static IEnumerable<DockPanel> Panels(Control root)

@@ -12,8 +12,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing }
+    public enum BarButtonStyle { Default, DropDown }
     public enum BarCheckStyles { Standard, Radio }
 
     public class BarShortcut
@@ -38,7 +38,6 @@ namespace DevExpress.XtraBars
         public BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
         public BarItem Item { get; }
         public bool BeginGroup { get; set; }
-        public string Caption { get { return Item.Caption; } }
     }
 
     public class LinkPersistInfo
@@ -54,7 +53,6 @@ namespace DevExpress.XtraBars
         readonly List<BarItemLink> links = new List<BarItemLink>();
         internal event EventHandler Changed;
         public int Count { get { return links.Count; } }
-        public BarItemLink this[int index] { get { return links[index]; } }
         public BarItemLink Add(BarItem item) { return Add(item, false); }
         public BarItemLink Add(BarItem item, bool beginGroup) { var l = new BarItemLink(item, beginGroup); links.Add(l); OnChanged(); return l; }
         public void Remove(BarItemLink link) { links.Remove(link); OnChanged(); }
@@ -144,7 +142,6 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         public bool ActAsDropDown { get; set; }
         public PopupMenu DropDownControl { get; set; }
-        public bool Down { get; set; }
 
         protected override ToolStripItem CreateViewCore(bool inMenu, BarItemLink link)
         {
@@ -201,7 +198,6 @@ namespace DevExpress.XtraBars
         public LinksPersistInfoCollection LinksPersistInfo { get { return new LinksPersistInfoCollection(ItemLinks); } }
         public event EventHandler Popup;
         public event EventHandler GetItemData;
-        public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
 
         protected override ToolStripItem CreateViewCore(bool inMenu, BarItemLink link)
         {
@@ -269,27 +265,18 @@ namespace DevExpress.XtraBars
 
     public class PopupMenu : Component, ISupportInitialize
     {
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public string Name { get; set; }
         public RibbonControl Ribbon { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public event CancelEventHandler BeforePopup;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
 
         public void ShowPopup(Point screenPoint)
         {
-            var e = new CancelEventArgs();
-            BeforePopup?.Invoke(this, e);
-            if (e.Cancel) return;
             var strip = new ContextMenuStrip();
             ItemLinks.Fill(strip.Items, true);
-            strip.Closed += (s, a) => { CloseUp?.Invoke(this, EventArgs.Empty); strip.BeginInvoke((Action)strip.Dispose); };
-            Popup?.Invoke(this, EventArgs.Empty);
+            strip.Closed += (s, a) => strip.BeginInvoke((Action)strip.Dispose);
             strip.Show(screenPoint);
         }
-        public void HidePopup() { }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -9,13 +9,13 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Docking.Helpers
 {
-    [Flags] public enum ResizeDirection { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
+    [Flags] public enum ResizeDirection { None = 0, All = 15 }
 }
 
 namespace DevExpress.XtraBars.Docking
 {
-    public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
-    public enum DockVisibility { Visible, Hidden, AutoHide }
+    public enum DockingStyle { Float, Bottom, Left, Right }
+    public enum DockVisibility { Visible, Hidden }
 
     public class DockPanelOptions
     {
@@ -51,7 +51,6 @@ namespace DevExpress.XtraBars.Docking
         public int SavedIndex { get; set; }
         public bool SavedMdiDocument { get; set; }
         public DockingStyle SavedDock { get; set; }
-        public ControlContainer ControlContainer { get { return Controls.OfType<ControlContainer>().FirstOrDefault(); } }
         public override string Text { get { return base.Text; } set { base.Text = value; header.Text = value; if (TabHost != null) TabHost.Text = value; } }
 
         public new DockingStyle Dock
@@ -75,13 +74,8 @@ namespace DevExpress.XtraBars.Docking
                     else if (!show) tabs.TabPages.Remove(TabHost);
                 }
                 else Visible = show;
-                VisibilityChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        public event EventHandler VisibilityChanged;
-        public new void Show() { Visibility = DockVisibility.Visible; }
-        public new void Hide() { Visibility = DockVisibility.Hidden; }
-        public void Close() { Visibility = DockVisibility.Hidden; }
 
         internal void HostIn(TabPage page)
         {
@@ -105,8 +99,6 @@ namespace DevExpress.XtraBars.Docking
         public DockManager(IContainer container) : this() { container?.Add(this); }
         public ContainerControl Form { get; set; }
         public List<DockPanel> RootPanels { get; } = new List<DockPanel>();
-        public IEnumerable<DockPanel> Panels { get { return RootPanels; } }
-        public DockPanel ActivePanel { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { All.Remove(this); base.Dispose(disposing); }
@@ -117,7 +109,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
 {
     public class BaseDocument : Component, ISupportInitialize
     {
-        public BaseDocument() { }
         public BaseDocument(IContainer container) { container?.Add(this); }
         public string Caption { get; set; }
         public string ControlName { get; set; }
@@ -130,7 +121,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
     public class BaseView : Component, ISupportInitialize
     {
-        public BaseView() { }
         public BaseView(IContainer container) { container?.Add(this); }
         public List<BaseDocument> Documents { get; } = new List<BaseDocument>();
         public event PopupMenuShowingEventHandler PopupMenuShowing;
@@ -147,14 +137,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
         }
     }
 
-    public class DocumentEventArgs : EventArgs
-    {
-        public DocumentEventArgs(BaseDocument document) { Document = document; }
-        public BaseDocument Document { get; }
-    }
+    public class DocumentEventArgs : EventArgs { }
     public class DocumentCancelEventArgs : DocumentEventArgs
     {
-        public DocumentCancelEventArgs(BaseDocument document) : base(document) { }
         public bool Cancel { get; set; }
     }
     public delegate void DocumentCancelEventHandler(object sender, DocumentCancelEventArgs e);
@@ -164,14 +149,12 @@ namespace DevExpress.XtraBars.Docking2010.Views
     public class DockGuidesConfiguration { public void Disable(DockHint hint) { } }
     public class ShowingDockGuidesEventArgs : EventArgs
     {
-        public BaseDocument Document { get; set; }
         public DockGuidesConfiguration Configuration { get; } = new DockGuidesConfiguration();
     }
     public delegate void ShowingDockGuidesEventHandler(object sender, ShowingDockGuidesEventArgs e);
 
     public class PopupMenuShowingEventArgs : EventArgs
     {
-        public DevExpress.Utils.Menu.DXPopupMenu Menu { get; } = new DevExpress.Utils.Menu.DXPopupMenu();
         public bool Cancel { get; set; }
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
@@ -190,14 +173,12 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
     public class Document : BaseDocument
     {
-        public Document() { }
         public Document(IContainer container) : base(container) { }
         public DocumentProperties Properties { get; } = new DocumentProperties();
     }
 
     public class DocumentGroup : Component, ISupportInitialize
     {
-        public DocumentGroup() { }
         public DocumentGroup(IContainer container) { container?.Add(this); }
         public List<Document> Items { get; } = new List<Document>();
         public void BeginInit() { }
@@ -213,7 +194,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
     public class TabbedView : BaseView
     {
-        public TabbedView() { }
         public TabbedView(IContainer container) : base(container) { }
         public List<DocumentGroup> DocumentGroups { get; } = new List<DocumentGroup>();
         public Orientation Orientation { get; set; }
@@ -249,7 +229,6 @@ namespace DevExpress.XtraBars.Docking2010
     public class DocumentManager : Component, ISupportInitialize
     {
         ContainerControl container;
-        public DocumentManager() { }
         public DocumentManager(IContainer container) { container?.Add(this); }
         public BaseView View { get; set; }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();

@@ -9,8 +9,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
+    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4 }
+    public enum RibbonQuickAccessToolbarLocation { Default, Hidden }
 
     public class RibbonPageChangingEventArgs : CancelEventArgs
     {
@@ -24,7 +24,6 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true; string text = "";
         internal GroupBox View;
         public RibbonPageGroup() { ItemLinks.Changed += (s, e) => Rebuild(); }
-        public RibbonPageGroup(string text) : this() { Text = text; }
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value ?? ""; if (View != null) View.Text = text; } }
         public bool Visible { get { return visible; } set { visible = value; if (View != null) View.Visible = value; } }
@@ -60,12 +59,10 @@ namespace DevExpress.XtraBars.Ribbon
         internal TabPage View;
         internal RibbonControl Owner;
         public RibbonPage() { }
-        public RibbonPage(string text) { Text = text; }
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value ?? ""; if (View != null) View.Text = text; } }
         public bool Visible { get { return visible; } set { visible = value; Owner?.SyncPages(); } }
         public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
-        public object Tag { get; set; }
 
         internal TabPage CreateView()
         {

@@ -78,7 +78,6 @@ namespace DevExpress.XtraEditors
         void RaiseEditValueChanged()
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
-            properties.RaiseEditValueChanged(this);
         }
 
         protected void SyncInner()
@@ -98,11 +97,7 @@ namespace DevExpress.XtraEditors
         }
 
         public override string Text { get { return inner.Text; } set { inner.Text = value; } }
-        public string EditText { get { return inner.Text; } }
         public new bool Focus() { return inner.Focus(); }
-        public new void Select() { inner.Select(); }
-        public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
-        public new bool Focused { get { return inner.ContainsFocus; } }
     }
 
     public class TextEdit : BaseEdit
@@ -120,7 +115,6 @@ namespace DevExpress.XtraEditors
         public int SelectionStart { get { return Box?.SelectionStart ?? 0; } set { if (Box != null) Box.SelectionStart = value; } }
         public int SelectionLength { get { return Box?.SelectionLength ?? 0; } set { if (Box != null) Box.SelectionLength = value; } }
         public void SelectAll() { Box?.SelectAll(); }
-        public void DeselectAll() { Box?.DeselectAll(); }
 
         protected override void UpdateInner() { base.UpdateInner(); lastText = inner.Text; }
 
@@ -207,14 +201,11 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             Combo.DropDown += (s, e) => LoadItems();
-            Combo.SelectedIndexChanged += (s, e) => { if (!syncing) { SetUserValue(Combo.SelectedItem); SelectedIndexChanged?.Invoke(this, e); } };
+            Combo.SelectedIndexChanged += (s, e) => { if (!syncing) SetUserValue(Combo.SelectedItem); };
         }
         protected override Control CreateInner() { return new ComboBox(); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
-        public event EventHandler SelectedIndexChanged;
-        public int SelectedIndex { get { LoadItems(); return Combo.SelectedIndex; } set { LoadItems(); Combo.SelectedIndex = value; } }
-        public object SelectedItem { get { return Combo.SelectedItem; } set { EditValue = value; } }
 
         void LoadItems()
         {
@@ -302,7 +293,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
         public event EventHandler CheckedChanged;
         public bool Checked { get { return IsValue(Properties.ValueChecked); } set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; } }
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
         protected override void OnInnerTextChanged() { }
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors SimpleButton, CheckButton, LabelControl, PanelControl, SplitterControl, XtraScrollableControl, XtraForm, XtraMessageBox, tile enums and the DataBindings.AddRange call form.
+// Stand-in for DevExpress.XtraEditors SimpleButton, CheckButton, LabelControl, PanelControl, SplitterControl, XtraScrollableControl, tile enums and the DataBindings.AddRange call form.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -10,12 +10,12 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, MiddleCenter, MiddleLeft }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class SimpleButton : Button
     {
-        SuperToolTip superTip; string toolTip; ImageLocation imageLocation;
+        string toolTip; ImageLocation imageLocation;
         public SimpleButton()
         {
             foreach (var a in new[] { Appearance, AppearanceHovered, AppearancePressed, AppearanceDisabled }) a.Changed += (s, e) => ApplyAppearance();
@@ -28,7 +28,6 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
         public DefaultBoolean ShowFocusRectangle { get; set; }
         public BorderStyles ButtonStyle { get; set; }
-        public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; ToolTipController.DefaultController.SetSuperTip(this, value); } }
         public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTipController.DefaultController.SetToolTip(this, value); } }
         public ImageLocation ImageLocation
         {
@@ -137,8 +136,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class GroupControl : PanelControl { }
-
     public class SplitterControl : Splitter
     {
         public SplitterControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
@@ -150,30 +147,12 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-
-    public class XtraForm : Form
-    {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-    }
-
-    public static class XtraMessageBox
-    {
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton def) { return MessageBox.Show(text, caption, buttons, icon, def); }
-        public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text, caption); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(owner, text, caption, buttons); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
-    }
 }
 
 namespace DevExpress.XtraEditors
 {
-    public enum TileItemContentAlignment { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual }
-    public enum TileItemBorderVisibility { Auto, Always, Never }
+    public enum TileItemContentAlignment { Default, TopLeft, TopRight, MiddleCenter, BottomRight, Manual }
+    public enum TileItemBorderVisibility { Auto, Always }
 }
 
 namespace DevExpress.XtraEditors

@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular }
 
     public class MaskProperties
     {
@@ -21,18 +21,15 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Plus, Minus, Delete, OK, Search, Clear }
+    public enum ButtonPredefines { Glyph, Combo, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum CheckStyles { Standard, Radio }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder, Simple, UltraFlat }
 
     public class EditorButton
     {
-        public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
     }
 
     public class EditorButtonCollection : List<EditorButton> { }
@@ -48,18 +45,12 @@ namespace DevExpress.XtraEditors.Repository
         bool readOnly;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public BorderStyles BorderStyle { get; set; }
-        public string NullText { get; set; } = "";
-        public object Tag { get; set; }
-        public event EventHandler EditValueChanged;
         internal event EventHandler Changed;
         public RepositoryItem() { Appearance.Changed += (s, e) => OnChanged(); }
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
-        internal void RaiseEditValueChanged(object edit) { EditValueChanged?.Invoke(edit, EventArgs.Empty); }
         public virtual void BeginInit() { }
         public virtual void EndInit() { OnChanged(); }
     }
@@ -72,7 +63,6 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
-        public int MaxLength { get; set; }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
@@ -102,8 +92,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool AllowEditDays { get; set; } = true;
         public bool AllowEditSeconds { get; set; } = true;
-        public bool AllowEditHours { get; set; } = true;
-        public bool AllowEditMinutes { get; set; } = true;
         public int MaxSeconds { get; set; }
         public DateTime TouchUIMinValue { get; set; }
         public DateTime TouchUIMaxValue { get; set; }
@@ -112,12 +100,9 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal MaxValue { get; set; }
-        public decimal MinValue { get; set; }
-        public decimal Increment { get; set; } = 1;
-        public bool IsFloatValue { get; set; } = true;
     }
 
-    public class RepositoryItemCalcEdit : RepositoryItemButtonEdit { public int Precision { get; set; } = 6; }
+    public class RepositoryItemCalcEdit : RepositoryItemButtonEdit { }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
@@ -132,8 +117,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {
         public object Client { get; set; }
-        public bool ShowSearchButton { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
     }
 
     public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Clear) { } }

@@ -45,7 +45,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event KeyEventHandler KeyDown;
         public event EventHandler Click;
-        public event EventHandler DoubleClick;
 
         public void BeginInit() { initCount++; }
         public void EndInit() { if (--initCount == 0) gridControl?.Rebind(this); }
@@ -55,7 +54,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void Bind();
 
         internal void RaiseClick() => Click?.Invoke(this, EventArgs.Empty);
-        internal void RaiseDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
         internal void RaiseKeyDown(KeyEventArgs e)
         {
             KeyDown?.Invoke(this, e);
@@ -176,36 +174,10 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column?.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            object row = GetRowObject(rowHandle);
-            if (row == null || fieldName == null) return;
-            if (row is DataRowView drv)
-            {
-                int i = drv.Row.Table.Columns.IndexOf(fieldName);
-                if (i < 0) return;
-                drv[i] = value ?? DBNull.Value;
-                drv.EndEdit();
-            }
-            else
-                TypeDescriptor.GetProperties(row).Find(fieldName, true)?.SetValue(row, value);
-            OnDataChanged();
-        }
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column?.FieldName, value);
 
         public DataRow GetDataRow(int rowHandle) => (GetRowObject(rowHandle) as DataRowView)?.Row;
 
         public virtual int[] GetSelectedRows() => FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : new int[0];
-
-        public void AddNewRow() => Manager?.AddNew();
-
-        public void DeleteRow(int rowHandle)
-        {
-            var m = Manager;
-            if (m != null && rowHandle >= 0 && rowHandle < m.Count) m.List.RemoveAt(rowHandle);
-        }
 
         /// <summary>Filter in DevExpress criteria syntax; simple comparisons, And/Or/Not, Contains/StartsWith/EndsWith.</summary>
         public string ActiveFilterString { get => filter; set { filter = value ?? ""; ApplyFilter(); } }

@@ -17,7 +17,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool InRow => RowHandle >= 0;
-        public bool InRowCell => InRow && Column != null;
         public bool InColumn { get; internal set; }
     }
 }
@@ -239,7 +238,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             KeyDown += (s, e) => view.RaiseKeyDown(e);
             KeyPress += (s, e) => view.GridControl?.RaiseKeyPress(e);
             Click += (s, e) => view.RaiseClick();
-            DoubleClick += (s, e) => view.RaiseDoubleClick();
             MouseUp += (s, e) => view.OnMouseClick(e);
             MouseDoubleClick += (s, e) => view.OnMouseClick(e);
         }

@@ -175,7 +175,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         }
 
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); pressed = e.Button == MouseButtons.Left; Invalidate(); view.OnTileMouse(item, e, true); }
-        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); view.RaiseDoubleClick(); }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); pressed = false; Invalidate(); if (ClientRectangle.Contains(e.Location)) view.OnTileMouse(item, e, false); }
 
         static Color First(params Color[] colors) => colors.FirstOrDefault(c => !c.IsEmpty && c.A > 0);

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraPrinting.TextAlignment, the text placement of report controls.
 namespace DevExpress.XtraPrinting
 {
-    public enum TextAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum TextAlignment { TopLeft, TopCenter, TopRight }
 }

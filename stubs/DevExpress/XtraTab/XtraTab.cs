@@ -16,13 +16,12 @@ namespace DevExpress.XtraTab
     }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
-    public class PageAppearance { public AppearanceObject PageClient { get; } = new AppearanceObject(); public AppearanceObject Header { get; } = new AppearanceObject(); }
+    public class PageAppearance { public AppearanceObject PageClient { get; } = new AppearanceObject(); }
 
     public class XtraTabPage : TabPage
     {
         public XtraTabPage() { Appearance.PageClient.Changed += (s, e) => Appearance.PageClient.ApplyTo(this); }
         public PageAppearance Appearance { get; } = new PageAppearance();
-        public bool PageVisible { get; set; } = true;
     }
 
     public class XtraTabControl : TabControl, ISupportInitialize
@@ -35,7 +34,6 @@ namespace DevExpress.XtraTab
             get { return SelectedTab as XtraTabPage; }
             set { if (TabPages.Contains(value)) SelectedTab = value; else pending = value; }
         }
-        public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
