@@ -54,7 +54,8 @@ namespace Tests
         }
 
         // Each answer acts on the topmost modal window, in turn, as it appears. An answer runs from the message
-        // queue, not inside the timer's tick, so a window that it opens in turn gets the next answer.
+        // queue, not inside the timer's tick, so a window that it opens in turn gets the next answer. A window whose
+        // answer fails is closed, so the test fails on its checks instead of waiting on the window.
         public static void Answer(params Action<Form>[] steps)
         {
             foreach (Action<Form> step in steps) answers.Enqueue(step);
@@ -69,7 +70,7 @@ namespace Tests
                 Action<Form> step = answers.Dequeue();
                 answered = top;
                 running = true;
-                top.BeginInvoke(new Action(() => { step(top); running = false; }));
+                top.BeginInvoke(new Action(() => { try { step(top); } catch (Exception) { top.Close(); } running = false; }));
             };
             timer.Start();
         }

@@ -138,6 +138,13 @@ namespace Tests
             Pos.Answer(Pos.CloseMessage);
             Assert.False(main.PrijmiNaSklad("K9", "1"));
             Assert.Contains("K9", Pos.Messages.Single());
+            using (PopupDialog dialog = new PopupDialog(main, "Příjem na sklad", "", "", DevExpress.XtraEditors.Mask.MaskType.None, "two-edit second-numeric-spec"))
+            {
+                DevExpress.XtraEditors.TextEdit mnozstvi = Pos.Get<DevExpress.XtraEditors.TextEdit>(dialog, "teValue2");
+                mnozstvi.Text = "-2*3d";
+                mnozstvi.Text = "2x";
+                Assert.Equal("-2*3d", mnozstvi.Text);
+            }
             main.Dispose();
         }
 

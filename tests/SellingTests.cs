@@ -204,6 +204,11 @@ namespace Tests
             Assert.Contains(Pos.Messages, m => m.Contains("100 %"));
             Assert.Equal(10m, D(Radky(main)[0]["Sleva"]));
 
+            Pos.Answer(Pos.Type("teValue", "-", "btnSubmit"), Pos.CloseMessage, Pos.Type("teValue", "12", "btnSubmit"));
+            Pos.Klik(menu.Single(m => m.Caption == "Změnit sazbu DPH"));
+            Assert.Contains(Pos.Messages, m => m.Contains("Zadat můžete pouze"));
+            Assert.Equal(12m, D(Radky(main)[0]["SazbaDPH"]));
+
             Pos.Klik(menu.Single(m => m.Caption == "Smazat položku"));
             Assert.Equal(20m, D(Radky(main).Single()["CenaCelkem"]));
             Assert.Equal("20.00", Celkem(main));

@@ -723,13 +723,18 @@ namespace ZenroVex {
             this.repositoryItemSpinEdit1.AutoHeight = false;
             this.repositoryItemSpinEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.repositoryItemSpinEdit1.Mask.EditMask = "[0-9,.]+";
+            this.repositoryItemSpinEdit1.Mask.EditMask = "-?[0-9,.]+";
             this.repositoryItemSpinEdit1.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.repositoryItemSpinEdit1.MaxValue = new decimal(new int[] {
             100,
             0,
             0,
             0});
+            this.repositoryItemSpinEdit1.MinValue = new decimal(new int[] {
+            100,
+            0,
+            0,
+            -2147483648});
             this.repositoryItemSpinEdit1.Name = "repositoryItemSpinEdit1";
             // 
             // barCheckItemDiscountItem

@@ -91,7 +91,7 @@ namespace ZenroVex
                 if (filter.Contains("second-numeric-spec"))
                 {
                     this.teValue2.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-                    this.teValue2.Properties.Mask.EditMask = @"[0-9,.-,*dD]+";
+                    this.teValue2.Properties.Mask.EditMask = @"[0-9,.\-,*dD]+";
                 }
                 if (filter.Contains("two-text"))
                 {
@@ -347,16 +347,18 @@ namespace ZenroVex
                 // the current time, not on any entered date.
                 if (filter == "DPH")
                 {
+                    decimal sazba;
+                    if (!decimal.TryParse(teValue.Text, out sazba)) sazba = -1;
                     if (Form1.DphDateForSazba15(DateTime.Now))
                     {
-                        if (!(decimal.Parse(teValue.Text) == 0 || decimal.Parse(teValue.Text) == 10 || decimal.Parse(teValue.Text) == 15 || decimal.Parse(teValue.Text) == 21))
+                        if (!(sazba == 0 || sazba == 10 || sazba == 15 || sazba == 21))
                         {
                             MessageBox.Show("Zadat můžete pouze 21, 15, 10 a 0", "Sazba DPH", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
                     } else
                     {
-                        if (!(decimal.Parse(teValue.Text) == 0 || decimal.Parse(teValue.Text) == 12 || decimal.Parse(teValue.Text) == 21))
+                        if (!(sazba == 0 || sazba == 12 || sazba == 21))
                         {
                             MessageBox.Show("Zadat můžete pouze 21, 12 a 0", "Sazba DPH", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;

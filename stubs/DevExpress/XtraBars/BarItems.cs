@@ -248,7 +248,10 @@ namespace DevExpress.XtraBars
             var host = new ToolStripControlHost(panel);
             box.TextChanged += (s, e) =>
             {
-                if (box.Focused) EditValue = Edit is RepositoryItemSpinEdit || Edit is RepositoryItemCalcEdit ? (decimal.TryParse(box.Text.Replace('.', ','), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.GetCultureInfo("cs-CZ"), out decimal d) ? (object)d : null) : box.Text;
+                // A number editor takes the text once it is a number, so a sign or separator typed first is not committed alone.
+                if (!box.Focused) return;
+                if (!(Edit is RepositoryItemSpinEdit || Edit is RepositoryItemCalcEdit)) EditValue = box.Text;
+                else if (decimal.TryParse(box.Text.Replace('.', ','), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.GetCultureInfo("cs-CZ"), out decimal d)) EditValue = d;
             };
             return host;
         }

@@ -100,6 +100,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal MaxValue { get; set; }
+        public decimal MinValue { get; set; }
     }
 
     public class RepositoryItemCalcEdit : RepositoryItemButtonEdit { }
