@@ -62,6 +62,10 @@ namespace EETHelper
             {
                 return false;
             }
+            finally
+            {
+                pingSender.Dispose();
+            }
             return false;
         }
 
@@ -214,7 +218,7 @@ namespace EETHelper
         public bool CreateAndSendTransactionByte(bool bProduction, string sURL, byte[] bCert, string sHesloCert, bool bPrvniZaslani, bool bOvereni, string sDicPopl, string sDicPover, int iProvozovna, string sPokladna, string sOznacUctenky, DateTime dDatumTrzby, decimal CelkemTrzba, bool bMimoDPH, decimal MimoDPH, bool bDPH, decimal ZaklDPHz, decimal DPHz, decimal ZaklDPHs, decimal DPHs, decimal ZaklDPHt, decimal DPHt, decimal CelkemCest, decimal CelkemPouzitZ, decimal CelkemPouzitS, decimal CelkemPouzitT, decimal CelkemKCerpani, decimal CelkemKZuct, bool bRezimZjedn, out string sUUID, out DateTime dDatumOdesl, out string sPKP, out string sBKP, out string sFIK, out string sOdpoved, out string sHlaseni)
         {
             DateTime dtStart = DateTime.Now;
-            Console.WriteLine(StringTable.TextSlot50());
+            if (this.timeLoger) Console.WriteLine(StringTable.TextSlot50());
             sBKP = String.Empty;
             sPKP = String.Empty;
             sUUID = String.Empty;
@@ -230,7 +234,7 @@ namespace EETHelper
                 ProxyHost = this.proxy,
                 ProxyPort = this.proxyPort
             };
-            Console.WriteLine(string.Format(StringTable.TextSlot51(), (DateTime.Now - dtStart).TotalSeconds));
+            if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot51(), (DateTime.Now - dtStart).TotalSeconds));
             if ((sURL == String.Empty) || (sURL == null))
                 this.m_spHandle.ServiceUrl = bProduction ? StringTable.TextSlot43() : StringTable.TextSlot42();
             else
@@ -239,7 +243,7 @@ namespace EETHelper
             {
                 dtStart = DateTime.Now;
                 this.m_spHandle.LoadCertificate(bCert, sHesloCert);
-                Console.WriteLine(string.Format(StringTable.TextSlot52(), (DateTime.Now - dtStart).TotalSeconds));
+                if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot52(), (DateTime.Now - dtStart).TotalSeconds));
             }
             catch (Exception ex)
             {
@@ -269,7 +273,8 @@ namespace EETHelper
             this.m_spHandle.RequestData.celk_trzba = this.m_spHandle.ToMinorUnits(CelkemTrzba);
             if (bDPH)
             {
-                this.m_spHandle.RequestData.zakl_nepodl_dph = MimoDPH;
+                this.m_spHandle.RequestData.zakl_nepodl_dphSpecified = bMimoDPH;
+                this.m_spHandle.RequestData.zakl_nepodl_dph = this.m_spHandle.ToMinorUnits(MimoDPH);
 
                 this.m_spHandle.RequestData.zakl_dan1Specified = true;
                 this.m_spHandle.RequestData.zakl_dan1Specified = true;
@@ -306,17 +311,17 @@ namespace EETHelper
 
             dtStart = DateTime.Now;
             this.m_spHandle.ComputeControlCodes();
-            Console.WriteLine(string.Format(StringTable.TextSlot53(), (DateTime.Now - dtStart).TotalSeconds));
+            if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot53(), (DateTime.Now - dtStart).TotalSeconds));
             if (this.m_spHandle.PkpValue != null)
             {
                 sPKP = this.m_spHandle.PkpValue;
-                Console.WriteLine(StringTable.TextSlot54());
+                if (this.timeLoger) Console.WriteLine(StringTable.TextSlot54());
             }
 
             if (this.m_spHandle.BkpValue != null)
             {
                 sBKP = this.m_spHandle.BkpValue;
-                Console.WriteLine(StringTable.TextSlot55());
+                if (this.timeLoger) Console.WriteLine(StringTable.TextSlot55());
             }
 
             StringBuilder str = new StringBuilder();
@@ -328,13 +333,13 @@ namespace EETHelper
                 sHlaseni = StringTable.TextSlot45();
                 return flag;
             }
-            Console.WriteLine(string.Format(StringTable.TextSlot56(), (DateTime.Now - dtStart).TotalSeconds));
+            if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot56(), (DateTime.Now - dtStart).TotalSeconds));
             try
             {
                 dtStart = DateTime.Now;
-                Console.WriteLine(StringTable.TextSlot57());
+                if (this.timeLoger) Console.WriteLine(StringTable.TextSlot57());
                 flag = this.m_spHandle.Send();
-                Console.WriteLine(string.Format(StringTable.TextSlot58(), (DateTime.Now - dtStart).TotalSeconds));
+                if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot58(), (DateTime.Now - dtStart).TotalSeconds));
                 this.sTrzba = this.m_spHandle.SignedRequest;
             }
             catch (Exception exception)
@@ -357,7 +362,7 @@ namespace EETHelper
                 dtStart = DateTime.Now;
                 List<string> error;
                 flag = this.m_spHandle.VerifyResponse(out error);
-                Console.WriteLine(string.Format(StringTable.TextSlot59(), (DateTime.Now - dtStart).TotalSeconds));
+                if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot59(), (DateTime.Now - dtStart).TotalSeconds));
                 if (!flag)
                 {
                     str.Append(StringTable.TextSlot48());
@@ -375,7 +380,7 @@ namespace EETHelper
                     sBKP = string.Empty;
                     sPKP = string.Empty;
                     sFIK = string.Empty;
-                    Console.WriteLine(string.Format(StringTable.TextSlot60(), StringTable.TextSlot61()));
+                    if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot60(), StringTable.TextSlot61()));
                 }
                 str.Append(String.Format(StringTable.TextSlot49(), this.m_spHandle.ResponseError.kod, this.m_spHandle.JoinText(this.m_spHandle.ResponseError.Text, StringTable.TextSlot40())));
             }
