@@ -23,7 +23,7 @@ namespace EETHelper.EET
     public class EETService : SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback OdeslaniTrzbyOperationCompleted;
-        private Boolean dotazero;
+        private Boolean useDefaultCredentialsSetExplicitly;
 
         /// <remarks/>
         public EETService() {
@@ -31,10 +31,10 @@ namespace EETHelper.EET
             if (this.IsLocalAddress(this.Url) == true)
             {
                 this.UseDefaultCredentials = true;
-                this.dotazero = false; 
+                this.useDefaultCredentialsSetExplicitly = false; 
                 return;
             }
-            this.dotazero = true;
+            this.useDefaultCredentialsSetExplicitly = true;
         }
 
         /// <remarks/>
@@ -43,7 +43,7 @@ namespace EETHelper.EET
                 return base.Url;
             }
             set {
-                if ((this.IsLocalAddress(base.Url) == true) && (this.dotazero == false) && (this.IsLocalAddress(value) == false))
+                if ((this.IsLocalAddress(base.Url) == true) && (this.useDefaultCredentialsSetExplicitly == false) && (this.IsLocalAddress(value) == false))
                 {
                     base.UseDefaultCredentials = false;
                 }
@@ -58,7 +58,7 @@ namespace EETHelper.EET
             }
             set {
                 base.UseDefaultCredentials = value;
-                this.dotazero = true;
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
 
