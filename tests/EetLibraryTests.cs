@@ -15,12 +15,12 @@ namespace Tests
         }
 
         [Fact]
-        public void ToMinorUnitsRoundsToEvenAtTwoPlaces()
+        public void RoundAmountRoundsToEvenAtTwoPlaces()
         {
             ReceiptClient client = Client();
-            Assert.Equal(12.34m, client.ToMinorUnits(12.345m));
-            Assert.Equal(12.36m, client.ToMinorUnits(12.355m));
-            Assert.Equal("7.00", client.ToMinorUnits(7m).ToString(System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(12.34m, client.RoundAmount(12.345m));
+            Assert.Equal(12.36m, client.RoundAmount(12.355m));
+            Assert.Equal("7.00", client.RoundAmount(7m).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         [Fact]

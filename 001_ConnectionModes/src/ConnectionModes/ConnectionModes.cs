@@ -55,19 +55,19 @@ namespace ConnectionModes {
     }
 
     internal class EetMessageBuilder {
-        private XmlElement primaryElement;
-        private XmlElement secondaryElement;
+        private XmlElement headerElement;
+        private XmlElement bodyElement;
         private X509Certificate2 signingCertificate;
 
-        public XmlElement PrimaryElement
+        public XmlElement HeaderElement
         {
-            get { return this.primaryElement; }
-            set { this.primaryElement = value; }
+            get { return this.headerElement; }
+            set { this.headerElement = value; }
         }
 
-        public XmlElement SecondaryElement {
-            get { return this.secondaryElement; }
-            set { this.secondaryElement = value; }
+        public XmlElement BodyElement {
+            get { return this.bodyElement; }
+            set { this.bodyElement = value; }
         }
 
         public X509Certificate2 SigningCertificate {
@@ -82,19 +82,19 @@ namespace ConnectionModes {
             envelope.SetAttribute(StringTable.TextSlot15(), StringTable.TextSlot09());
             XmlElement header = document.CreateElement(StringTable.TextSlot12(), StringTable.TextSlot16(), StringTable.TextSlot14());
             XmlElement body;
-            XmlNode importedPrimary;
-            if (this.PrimaryElement != null) {
-                importedPrimary = document.ImportNode(this.PrimaryElement, true);
-                header.AppendChild(importedPrimary);
+            XmlNode importedHeader;
+            if (this.HeaderElement != null) {
+                importedHeader = document.ImportNode(this.HeaderElement, true);
+                header.AppendChild(importedHeader);
             }
             envelope.AppendChild(header);
             body = document.CreateElement(StringTable.TextSlot12(), StringTable.TextSlot17(), StringTable.TextSlot14());
             body.SetAttribute(StringTable.TextSlot18(), StringTable.TextSlot09(), StringTable.TextSlot19());
-            if (this.SecondaryElement == null) {
+            if (this.BodyElement == null) {
                 throw new Exception(StringTable.TextSlot20());
             }
-            XmlNode importedSecondary = document.ImportNode(this.SecondaryElement, true);
-            body.AppendChild(importedSecondary);
+            XmlNode importedBody = document.ImportNode(this.BodyElement, true);
+            body.AppendChild(importedBody);
             envelope.AppendChild(body);
             document.AppendChild(envelope);
             if (sign) {
@@ -113,9 +113,9 @@ namespace ConnectionModes {
         public void ReadElements(XmlDocument document) {
             XmlNamespaceManager namespaces = new XmlNamespaceManager(document.NameTable);
             namespaces.AddNamespace(StringTable.TextSlot12(), StringTable.TextSlot14());
-            this.PrimaryElement = document.DocumentElement.SelectSingleNode(StringTable.TextSlot22(), namespaces) as XmlElement;
-            this.SecondaryElement = document.DocumentElement.SelectSingleNode(StringTable.TextSlot23(), namespaces) as XmlElement;
-            if (this.SecondaryElement == null) {
+            this.HeaderElement = document.DocumentElement.SelectSingleNode(StringTable.TextSlot22(), namespaces) as XmlElement;
+            this.BodyElement = document.DocumentElement.SelectSingleNode(StringTable.TextSlot23(), namespaces) as XmlElement;
+            if (this.BodyElement == null) {
                 throw new Exception(StringTable.TextSlot24());
             }
         }

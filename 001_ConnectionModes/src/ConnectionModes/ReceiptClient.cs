@@ -278,7 +278,7 @@ namespace ConnectionModes
             // missing code stops the send before anything goes out.
             if (this.controlCodes == null || this.pkpValue == null || this.bkpValue == null)
             {
-                throw new Exception(Resources2.LocalizedText2);
+                throw new Exception(Resources.ControlCodesMissing);
             }
             EETHelper.Trzba trzba = new EETHelper.Trzba(this.requestHeader, this.requestData, this.controlCodes);
             XmlDocument xmlDocument = new XmlDocument();
@@ -366,9 +366,9 @@ namespace ConnectionModes
                     }
                 }
             }
-            catch (Exception exception_process_response1)
+            catch (Exception exception)
             {
-                throw new Exception(string.Format(StringTable.TextSlot73(), Resources2.LocalizedText1, Environment.NewLine, exception_process_response1.Message));
+                throw new Exception(string.Format(StringTable.TextSlot73(), Resources.ResponseProcessingFailed, Environment.NewLine, exception.Message));
             }
             // True only when the service returned a confirmation; an error reply still returns
             // normally with ResponseError set.
@@ -437,16 +437,16 @@ namespace ConnectionModes
                     // exception is rewrapped by the general catch below.
                     if (this.certificate == null)
                     {
-                        throw new Exception(string.Format(StringTable.TextSlot74(), Resources2.LocalizedText3, path));
+                        throw new Exception(string.Format(StringTable.TextSlot74(), Resources.CertificateFileWithoutPrivateKey, path));
                     }
                 }
-                catch (CryptographicException exception_process_response2)
+                catch (CryptographicException exception)
                 {
-                    throw new Exception(string.Format(StringTable.TextSlot73(), Resources2.LocalizedText5, Environment.NewLine, exception_process_response2.Message));
+                    throw new Exception(string.Format(StringTable.TextSlot73(), Resources.CertificateImportFailed, Environment.NewLine, exception.Message));
                 }
-                catch (Exception exception_process_response3)
+                catch (Exception exception)
                 {
-                    throw new Exception(string.Format(StringTable.TextSlot73(), Resources2.LocalizedText6, Environment.NewLine, exception_process_response3.Message));
+                    throw new Exception(string.Format(StringTable.TextSlot73(), Resources.CertificateFileLoadFailed, Environment.NewLine, exception.Message));
                 }
             }
         }
@@ -475,12 +475,12 @@ namespace ConnectionModes
                 }
                 if (this.certificate == null)
                 {
-                    throw new Exception(string.Format(StringTable.TextSlot75(), Resources2.LocalizedText4));
+                    throw new Exception(string.Format(StringTable.TextSlot75(), Resources.CertificateWithoutPrivateKey));
                 }
             }
-            catch (CryptographicException exception_process_x2)
+            catch (CryptographicException exception)
             {
-                throw new Exception(string.Format(StringTable.TextSlot73(), Resources2.LocalizedText5, Environment.NewLine, exception_process_x2.Message));
+                throw new Exception(string.Format(StringTable.TextSlot73(), Resources.CertificateImportFailed, Environment.NewLine, exception.Message));
             }
         }
 
@@ -524,10 +524,10 @@ namespace ConnectionModes
                     listOfErrors.Add(StringTable.TextSlot80());
                 }
             }
-            catch (Exception exception_proces_ssError)
+            catch (Exception exception)
             {
                 result = false;
-                listOfErrors.Add(string.Format(StringTable.TextSlot73(), Resources2.LocalizedText1, Environment.NewLine, exception_proces_ssError.Message));
+                listOfErrors.Add(string.Format(StringTable.TextSlot73(), Resources.ResponseProcessingFailed, Environment.NewLine, exception.Message));
             }
             return result;
         }
@@ -545,7 +545,7 @@ namespace ConnectionModes
         /// <summary>
         /// Rounds the amount to two decimal places
         /// </summary>
-        public decimal ToMinorUnits(decimal amount)
+        public decimal RoundAmount(decimal amount)
         {
             // Multiplying by 1.00m forces at least two decimal places, and decimal.Round uses
             // banker's rounding: 12.345 gives 12.34 and 12.355 gives 12.36.
@@ -622,15 +622,15 @@ namespace ConnectionModes
                 {
                     if (attribute.GetType() == typeof(System.Web.Services.Protocols.SoapDocumentMethodAttribute))
                     {
-                        string text = ((System.Web.Services.Protocols.SoapDocumentMethodAttribute)attribute).Action;
-                        string text2 = ((System.Web.Services.Protocols.SoapDocumentMethodAttribute)attribute).RequestNamespace;
-                        string text3 = ((System.Web.Services.Protocols.SoapDocumentMethodAttribute)attribute).RequestElementName;
+                        string action = ((System.Web.Services.Protocols.SoapDocumentMethodAttribute)attribute).Action;
+                        string requestNs = ((System.Web.Services.Protocols.SoapDocumentMethodAttribute)attribute).RequestNamespace;
+                        string requestElement = ((System.Web.Services.Protocols.SoapDocumentMethodAttribute)attribute).RequestElementName;
                         // Only the operation whose request element matches is taken; the first
                         // match wins, and the outer loop continues without changing the values.
-                        if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(text2) && !string.IsNullOrEmpty(text3) && text3 == StringTable.TextSlot83())
+                        if (!string.IsNullOrEmpty(action) && !string.IsNullOrEmpty(requestNs) && !string.IsNullOrEmpty(requestElement) && requestElement == StringTable.TextSlot83())
                         {
-                            this.requestNamespace = text2;
-                            this.soapAction = text;
+                            this.requestNamespace = requestNs;
+                            this.soapAction = action;
                             break;
                         }
                     }
@@ -690,7 +690,7 @@ namespace ConnectionModes
                 webRequest.Proxy = null;
             }
             webRequest.ContentType = StringTable.TextSlot87();
-            webRequest.ContentLength = (long)bytes.Length;
+            webRequest.ContentLength = bytes.Length;
             webRequest.Headers.Add(StringTable.TextSlot88(), action);
             // The timeout is given in seconds and converted to milliseconds: the default 10
             // becomes 10000.
@@ -797,17 +797,17 @@ namespace ConnectionModes
         /// </summary>
         /// <param name="xmlDataForSigning">xmlDataForSigning</param>
         /// <param name="localCertificate">localCertificate</param>
-        /// <param name="canonicalizationMethod">canonicalizationMethod</param>
-        private string SignRequest(string xmlDataForSigning, X509Certificate2 localCertificate, ConnectionMode canonicalizationMethod)
+        /// <param name="mode">mode</param>
+        private string SignRequest(string xmlDataForSigning, X509Certificate2 localCertificate, ConnectionMode mode)
         {
             XmlDocument xmlDocument = new XmlDocument();
             xmlDocument.LoadXml(xmlDataForSigning);
             EetMessageBuilder builder = new EetMessageBuilder();
             builder.SigningCertificate = localCertificate;
-            builder.SecondaryElement = xmlDocument.DocumentElement;
-            // The canonicalization mode passed here must match what the service expects, or the
+            builder.BodyElement = xmlDocument.DocumentElement;
+            // The signing mode passed here must match what the service expects, or the
             // request signature will be rejected.
-            return builder.CreateRequestDocument(true, canonicalizationMethod).OuterXml;
+            return builder.CreateRequestDocument(true, mode).OuterXml;
         }
 
         /// <summary>
@@ -815,17 +815,17 @@ namespace ConnectionModes
         /// </summary>
         private void AppendCopy(XmlNode parent, XmlNode source, string name)
         {
-            XmlElement xmlHlavicka = parent.OwnerDocument.CreateElement(name);
+            XmlElement copy = parent.OwnerDocument.CreateElement(name);
             // Only the content and attributes are copied; the new element takes the given name,
             // and the source element's own namespace is dropped.
-            xmlHlavicka.InnerXml = source.InnerXml;
+            copy.InnerXml = source.InnerXml;
             foreach (XmlAttribute xmlAttribute in source.Attributes)
             {
                 XmlAttribute xmlAttribute2 = parent.OwnerDocument.CreateAttribute(xmlAttribute.Name);
                 xmlAttribute2.Value = xmlAttribute.Value;
-                xmlHlavicka.Attributes.Append(xmlAttribute2);
+                copy.Attributes.Append(xmlAttribute2);
             }
-            parent.AppendChild(xmlHlavicka);
+            parent.AppendChild(copy);
         }
 
         /// <summary>
@@ -854,9 +854,9 @@ namespace ConnectionModes
             };
             xmlDocument.LoadXml(signedXml);
             XmlNode xmlNode = xmlDocument.SelectSingleNode(StringTable.TextSlot97());
-            ReceiptSignedXml a = new ReceiptSignedXml(xmlDocument);
-            a.LoadXml((XmlElement)xmlNode);
-            return a.CheckSignature(cert.PublicKey.Key);
+            ReceiptSignedXml signature = new ReceiptSignedXml(xmlDocument);
+            signature.LoadXml((XmlElement)xmlNode);
+            return signature.CheckSignature(cert.PublicKey.Key);
         }
     }
 }

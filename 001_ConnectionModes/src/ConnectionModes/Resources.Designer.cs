@@ -8,14 +8,14 @@ namespace ConnectionModes {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Resources2 {
+    internal class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal Resources2() {
+        internal Resources() {
         }
         
         /// <summary>
@@ -25,7 +25,7 @@ namespace ConnectionModes {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("A.D", typeof(Resources2).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("A.D", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -46,27 +46,27 @@ namespace ConnectionModes {
             }
         }
         
-        internal static string LocalizedText1 {
+        internal static string ResponseProcessingFailed {
             get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot100(), resourceCulture); }
         }
         
-        internal static string LocalizedText2 {
+        internal static string ControlCodesMissing {
             get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot101(), resourceCulture); }
         }
         
-        internal static string LocalizedText3 {
+        internal static string CertificateFileWithoutPrivateKey {
             get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot102(), resourceCulture); }
         }
         
-        internal static string LocalizedText4 {
+        internal static string CertificateWithoutPrivateKey {
             get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot103(), resourceCulture); }
         }
         
-        internal static string LocalizedText5 {
+        internal static string CertificateImportFailed {
             get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot104(), resourceCulture); }
         }
         
-        internal static string LocalizedText6 {
+        internal static string CertificateFileLoadFailed {
             get { return ResourceManager.GetString(global::TextResources.StringTable.TextSlot105(), resourceCulture); }
         }
     }

@@ -24,14 +24,14 @@ namespace EETHelper
         private int repeat = 1;
         private bool CheckIC = true;
         private string sTrzba = String.Empty;
-        private ReceiptClient m_spHandle;
+        private ReceiptClient client;
         private string proxy = String.Empty;
         private int proxyPort = 80;
 
 
         private bool timeLoger = false;
 
-        private bool CheckNetworkIfChanged()
+        private bool IsNetworkAvailable()
         {
             return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
         }
@@ -42,10 +42,10 @@ namespace EETHelper
             {
                 return true;
             }
-            return this.pingByFikReturn();
+            return this.pingServer();
         }
 
-        private bool pingByFikReturn()
+        private bool pingServer()
         {
             Ping pingSender = new Ping();
             byte[] buffer = new byte[32];
@@ -79,19 +79,19 @@ namespace EETHelper
             sHlaseni = String.Empty;
             dDatumOdesl = new DateTime(2000, 1, 1);
 
-            this.m_spHandle = new ReceiptClient()
+            this.client = new ReceiptClient()
             {
                 TimeoutSeconds = this.timeout,
                 ProxyHost = this.proxy,
                 ProxyPort = this.proxyPort
             };
             if ((sURL == String.Empty) || (sURL == null))
-                this.m_spHandle.ServiceUrl = bProduction ? StringTable.TextSlot43() : StringTable.TextSlot42();
+                this.client.ServiceUrl = bProduction ? StringTable.TextSlot43() : StringTable.TextSlot42();
             else
-                this.m_spHandle.ServiceUrl = sURL;
+                this.client.ServiceUrl = sURL;
             try
             {
-                this.m_spHandle.LoadCertificateFile(sCestaCert, sHesloCert);
+                this.client.LoadCertificateFile(sCestaCert, sHesloCert);
             }
             catch (Exception ex)
             {
@@ -100,65 +100,65 @@ namespace EETHelper
             }
 
             //Generovani UUID zpravy
-            this.m_spHandle.RequestHeader.uuid_zpravy = this.m_spHandle.NewMessageUuid();
-            sUUID = this.m_spHandle.RequestHeader.uuid_zpravy;
+            this.client.RequestHeader.uuid_zpravy = this.client.NewMessageUuid();
+            sUUID = this.client.RequestHeader.uuid_zpravy;
             //Generovani Data odeslani
-            this.m_spHandle.RequestHeader.dat_odesl = this.m_spHandle.ToLocalTime(DateTime.Now);
-            dDatumOdesl = this.m_spHandle.RequestHeader.dat_odesl;
+            this.client.RequestHeader.dat_odesl = this.client.ToLocalTime(DateTime.Now);
+            dDatumOdesl = this.client.RequestHeader.dat_odesl;
 
-            this.m_spHandle.RequestHeader.prvni_zaslani = bPrvniZaslani;
-            this.m_spHandle.RequestHeader.overeniSpecified = true;
-            this.m_spHandle.RequestHeader.overeni = bOvereni;
-            if (sDicPopl != string.Empty) { this.m_spHandle.RequestData.dic_popl = sDicPopl; }
-            if (sDicPover != string.Empty) { this.m_spHandle.RequestData.dic_poverujiciho = sDicPover; }
-            this.m_spHandle.RequestData.id_provoz = iProvozovna;
-            this.m_spHandle.RequestData.id_pokl = sPokladna;
+            this.client.RequestHeader.prvni_zaslani = bPrvniZaslani;
+            this.client.RequestHeader.overeniSpecified = true;
+            this.client.RequestHeader.overeni = bOvereni;
+            if (sDicPopl != string.Empty) { this.client.RequestData.dic_popl = sDicPopl; }
+            if (sDicPover != string.Empty) { this.client.RequestData.dic_poverujiciho = sDicPover; }
+            this.client.RequestData.id_provoz = iProvozovna;
+            this.client.RequestData.id_pokl = sPokladna;
 
-            this.m_spHandle.RequestData.rezim = bRezimZjedn ? 1 : 0;
+            this.client.RequestData.rezim = bRezimZjedn ? 1 : 0;
 
-            this.m_spHandle.RequestData.porad_cis = sOznacUctenky;
-            this.m_spHandle.RequestData.dat_trzby = this.m_spHandle.ToLocalTime(dDatumTrzby);
-            this.m_spHandle.RequestData.celk_trzba = this.m_spHandle.ToMinorUnits(CelkemTrzba);
+            this.client.RequestData.porad_cis = sOznacUctenky;
+            this.client.RequestData.dat_trzby = this.client.ToLocalTime(dDatumTrzby);
+            this.client.RequestData.celk_trzba = this.client.RoundAmount(CelkemTrzba);
             if (bDPH)
             {
-                this.m_spHandle.RequestData.zakl_nepodl_dphSpecified = bMimoDPH;
-                this.m_spHandle.RequestData.zakl_nepodl_dph = this.m_spHandle.ToMinorUnits(MimoDPH);
-                this.m_spHandle.RequestData.zakl_dan1Specified = (ZaklDPHz != 0M);
-                this.m_spHandle.RequestData.zakl_dan1 = this.m_spHandle.ToMinorUnits(ZaklDPHz);
-                this.m_spHandle.RequestData.dan1Specified = (DPHz != 0M);
-                this.m_spHandle.RequestData.dan1 = this.m_spHandle.ToMinorUnits(DPHz);
+                this.client.RequestData.zakl_nepodl_dphSpecified = bMimoDPH;
+                this.client.RequestData.zakl_nepodl_dph = this.client.RoundAmount(MimoDPH);
+                this.client.RequestData.zakl_dan1Specified = (ZaklDPHz != 0M);
+                this.client.RequestData.zakl_dan1 = this.client.RoundAmount(ZaklDPHz);
+                this.client.RequestData.dan1Specified = (DPHz != 0M);
+                this.client.RequestData.dan1 = this.client.RoundAmount(DPHz);
 
-                this.m_spHandle.RequestData.zakl_dan2Specified = (ZaklDPHs != 0M);
-                this.m_spHandle.RequestData.zakl_dan2 = this.m_spHandle.ToMinorUnits(ZaklDPHs);
-                this.m_spHandle.RequestData.dan2Specified = (DPHs != 0M);
-                this.m_spHandle.RequestData.dan2 = this.m_spHandle.ToMinorUnits(DPHs);
+                this.client.RequestData.zakl_dan2Specified = (ZaklDPHs != 0M);
+                this.client.RequestData.zakl_dan2 = this.client.RoundAmount(ZaklDPHs);
+                this.client.RequestData.dan2Specified = (DPHs != 0M);
+                this.client.RequestData.dan2 = this.client.RoundAmount(DPHs);
 
-                this.m_spHandle.RequestData.zakl_dan3Specified = (ZaklDPHt != 0M);
-                this.m_spHandle.RequestData.zakl_dan3 = this.m_spHandle.ToMinorUnits(ZaklDPHt);
-                this.m_spHandle.RequestData.dan3Specified = (DPHt != 0M);
-                this.m_spHandle.RequestData.dan3 = this.m_spHandle.ToMinorUnits(DPHt);
+                this.client.RequestData.zakl_dan3Specified = (ZaklDPHt != 0M);
+                this.client.RequestData.zakl_dan3 = this.client.RoundAmount(ZaklDPHt);
+                this.client.RequestData.dan3Specified = (DPHt != 0M);
+                this.client.RequestData.dan3 = this.client.RoundAmount(DPHt);
 
-                this.m_spHandle.RequestData.cest_sluzSpecified = (CelkemCest != 0M);
-                this.m_spHandle.RequestData.cest_sluz = this.m_spHandle.ToMinorUnits(CelkemCest);
+                this.client.RequestData.cest_sluzSpecified = (CelkemCest != 0M);
+                this.client.RequestData.cest_sluz = this.client.RoundAmount(CelkemCest);
 
-                this.m_spHandle.RequestData.pouzit_zboz1Specified = (CelkemPouzitZ != 0M);
-                this.m_spHandle.RequestData.pouzit_zboz1 = this.m_spHandle.ToMinorUnits(CelkemPouzitZ);
-                this.m_spHandle.RequestData.pouzit_zboz2Specified = (CelkemPouzitS != 0M);
-                this.m_spHandle.RequestData.pouzit_zboz2 = this.m_spHandle.ToMinorUnits(CelkemPouzitS);
-                this.m_spHandle.RequestData.pouzit_zboz3Specified = (CelkemPouzitT != 0M);
-                this.m_spHandle.RequestData.pouzit_zboz3 = this.m_spHandle.ToMinorUnits(CelkemPouzitT);
+                this.client.RequestData.pouzit_zboz1Specified = (CelkemPouzitZ != 0M);
+                this.client.RequestData.pouzit_zboz1 = this.client.RoundAmount(CelkemPouzitZ);
+                this.client.RequestData.pouzit_zboz2Specified = (CelkemPouzitS != 0M);
+                this.client.RequestData.pouzit_zboz2 = this.client.RoundAmount(CelkemPouzitS);
+                this.client.RequestData.pouzit_zboz3Specified = (CelkemPouzitT != 0M);
+                this.client.RequestData.pouzit_zboz3 = this.client.RoundAmount(CelkemPouzitT);
             }
-            this.m_spHandle.RequestData.urceno_cerp_zuctSpecified = (CelkemKCerpani != 0M);
-            this.m_spHandle.RequestData.urceno_cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKCerpani);
+            this.client.RequestData.urceno_cerp_zuctSpecified = (CelkemKCerpani != 0M);
+            this.client.RequestData.urceno_cerp_zuct = this.client.RoundAmount(CelkemKCerpani);
 
-            this.m_spHandle.RequestData.cerp_zuctSpecified = (CelkemKZuct != 0M);
-            this.m_spHandle.RequestData.cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKZuct);
+            this.client.RequestData.cerp_zuctSpecified = (CelkemKZuct != 0M);
+            this.client.RequestData.cerp_zuct = this.client.RoundAmount(CelkemKZuct);
 
-            this.m_spHandle.ComputeControlCodes();
-            if (this.m_spHandle.PkpValue != null)
-                sPKP = this.m_spHandle.PkpValue;
-            if (this.m_spHandle.BkpValue != null)
-                sBKP = this.m_spHandle.BkpValue;
+            this.client.ComputeControlCodes();
+            if (this.client.PkpValue != null)
+                sPKP = this.client.PkpValue;
+            if (this.client.BkpValue != null)
+                sBKP = this.client.BkpValue;
 
             StringBuilder str = new StringBuilder();
             bool flag = false;
@@ -171,8 +171,8 @@ namespace EETHelper
 
             try
             {
-                flag = this.m_spHandle.Send();
-                this.sTrzba = this.m_spHandle.SignedRequest;
+                flag = this.client.Send();
+                this.sTrzba = this.client.SignedRequest;
             }
             catch (Exception exception)
             {
@@ -181,19 +181,19 @@ namespace EETHelper
 
             if (flag)
             {
-                sFIK = this.m_spHandle.ResponseConfirmation.fik;
+                sFIK = this.client.ResponseConfirmation.fik;
 
-                List<OdpovedVarovaniType> arrVarovani = this.m_spHandle.ResponseWarnings;
+                List<OdpovedVarovaniType> arrVarovani = this.client.ResponseWarnings;
                 if (arrVarovani.Count > 0)
                 {
                     foreach (OdpovedVarovaniType objVarovani in arrVarovani)
                     {
-                        str.Append(String.Format(StringTable.TextSlot47(), objVarovani.kod_varov, this.m_spHandle.JoinText(objVarovani.Text, StringTable.TextSlot40())));
+                        str.Append(String.Format(StringTable.TextSlot47(), objVarovani.kod_varov, this.client.JoinText(objVarovani.Text, StringTable.TextSlot40())));
                     }
                 }
 
                 List<string> error;
-                flag = this.m_spHandle.VerifyResponse(out error);
+                flag = this.client.VerifyResponse(out error);
                 if (!flag)
                 {
                     str.Append(StringTable.TextSlot48());
@@ -204,12 +204,12 @@ namespace EETHelper
                     flag = true;
                 }
             }
-            else if (this.m_spHandle.ResponseError != null)
+            else if (this.client.ResponseError != null)
             {
-                str.Append(String.Format(StringTable.TextSlot49(), this.m_spHandle.ResponseError.kod, this.m_spHandle.JoinText(this.m_spHandle.ResponseError.Text, StringTable.TextSlot40())));
+                str.Append(String.Format(StringTable.TextSlot49(), this.client.ResponseError.kod, this.client.JoinText(this.client.ResponseError.Text, StringTable.TextSlot40())));
             }
 
-            sOdpoved = this.m_spHandle.ResponseXml;
+            sOdpoved = this.client.ResponseXml;
             sHlaseni = str.ToString();
 
             return flag;
@@ -217,7 +217,7 @@ namespace EETHelper
 
         public bool CreateAndSendTransactionByte(bool bProduction, string sURL, byte[] bCert, string sHesloCert, bool bPrvniZaslani, bool bOvereni, string sDicPopl, string sDicPover, int iProvozovna, string sPokladna, string sOznacUctenky, DateTime dDatumTrzby, decimal CelkemTrzba, bool bMimoDPH, decimal MimoDPH, bool bDPH, decimal ZaklDPHz, decimal DPHz, decimal ZaklDPHs, decimal DPHs, decimal ZaklDPHt, decimal DPHt, decimal CelkemCest, decimal CelkemPouzitZ, decimal CelkemPouzitS, decimal CelkemPouzitT, decimal CelkemKCerpani, decimal CelkemKZuct, bool bRezimZjedn, out string sUUID, out DateTime dDatumOdesl, out string sPKP, out string sBKP, out string sFIK, out string sOdpoved, out string sHlaseni)
         {
-            DateTime dtStart = DateTime.Now;
+            DateTime dtStart;
             if (this.timeLoger) Console.WriteLine(StringTable.TextSlot50());
             sBKP = String.Empty;
             sPKP = String.Empty;
@@ -228,7 +228,7 @@ namespace EETHelper
             dDatumOdesl = new DateTime(2000, 1, 1);
 
             dtStart = DateTime.Now;
-            this.m_spHandle = new ReceiptClient()
+            this.client = new ReceiptClient()
             {
                 TimeoutSeconds = this.timeout,
                 ProxyHost = this.proxy,
@@ -236,13 +236,13 @@ namespace EETHelper
             };
             if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot51(), (DateTime.Now - dtStart).TotalSeconds));
             if ((sURL == String.Empty) || (sURL == null))
-                this.m_spHandle.ServiceUrl = bProduction ? StringTable.TextSlot43() : StringTable.TextSlot42();
+                this.client.ServiceUrl = bProduction ? StringTable.TextSlot43() : StringTable.TextSlot42();
             else
-                this.m_spHandle.ServiceUrl = sURL;
+                this.client.ServiceUrl = sURL;
             try
             {
                 dtStart = DateTime.Now;
-                this.m_spHandle.LoadCertificate(bCert, sHesloCert);
+                this.client.LoadCertificate(bCert, sHesloCert);
                 if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot52(), (DateTime.Now - dtStart).TotalSeconds));
             }
             catch (Exception ex)
@@ -252,75 +252,73 @@ namespace EETHelper
             }
 
             //Generovani UUID zpravy
-            this.m_spHandle.RequestHeader.uuid_zpravy = this.m_spHandle.NewMessageUuid();
-            sUUID = this.m_spHandle.RequestHeader.uuid_zpravy;
+            this.client.RequestHeader.uuid_zpravy = this.client.NewMessageUuid();
+            sUUID = this.client.RequestHeader.uuid_zpravy;
             //Generovani Data odeslani
-            this.m_spHandle.RequestHeader.dat_odesl = this.m_spHandle.ToLocalTime(DateTime.Now);
-            dDatumOdesl = this.m_spHandle.RequestHeader.dat_odesl;
+            this.client.RequestHeader.dat_odesl = this.client.ToLocalTime(DateTime.Now);
+            dDatumOdesl = this.client.RequestHeader.dat_odesl;
 
-            this.m_spHandle.RequestHeader.prvni_zaslani = bPrvniZaslani;
-            this.m_spHandle.RequestHeader.overeniSpecified = true;
-            this.m_spHandle.RequestHeader.overeni = bOvereni;
-            if (sDicPopl != string.Empty) { this.m_spHandle.RequestData.dic_popl = sDicPopl; }
-            if (sDicPover != string.Empty) { this.m_spHandle.RequestData.dic_poverujiciho = sDicPover; }
-            this.m_spHandle.RequestData.id_provoz = iProvozovna;
-            this.m_spHandle.RequestData.id_pokl = sPokladna;
+            this.client.RequestHeader.prvni_zaslani = bPrvniZaslani;
+            this.client.RequestHeader.overeniSpecified = true;
+            this.client.RequestHeader.overeni = bOvereni;
+            if (sDicPopl != string.Empty) { this.client.RequestData.dic_popl = sDicPopl; }
+            if (sDicPover != string.Empty) { this.client.RequestData.dic_poverujiciho = sDicPover; }
+            this.client.RequestData.id_provoz = iProvozovna;
+            this.client.RequestData.id_pokl = sPokladna;
 
-            this.m_spHandle.RequestData.rezim = bRezimZjedn ? 1 : 0;
+            this.client.RequestData.rezim = bRezimZjedn ? 1 : 0;
 
-            this.m_spHandle.RequestData.porad_cis = sOznacUctenky;
-            this.m_spHandle.RequestData.dat_trzby = this.m_spHandle.ToLocalTime(dDatumTrzby);
-            this.m_spHandle.RequestData.celk_trzba = this.m_spHandle.ToMinorUnits(CelkemTrzba);
+            this.client.RequestData.porad_cis = sOznacUctenky;
+            this.client.RequestData.dat_trzby = this.client.ToLocalTime(dDatumTrzby);
+            this.client.RequestData.celk_trzba = this.client.RoundAmount(CelkemTrzba);
             if (bDPH)
             {
-                this.m_spHandle.RequestData.zakl_nepodl_dphSpecified = bMimoDPH;
-                this.m_spHandle.RequestData.zakl_nepodl_dph = this.m_spHandle.ToMinorUnits(MimoDPH);
+                this.client.RequestData.zakl_nepodl_dphSpecified = bMimoDPH;
+                this.client.RequestData.zakl_nepodl_dph = this.client.RoundAmount(MimoDPH);
+                this.client.RequestData.zakl_dan1Specified = true;
+                this.client.RequestData.zakl_dan1 = this.client.RoundAmount(ZaklDPHz);
+                this.client.RequestData.dan1Specified = true;
+                this.client.RequestData.dan1 = this.client.RoundAmount(DPHz);
 
-                this.m_spHandle.RequestData.zakl_dan1Specified = true;
-                this.m_spHandle.RequestData.zakl_dan1Specified = true;
-                this.m_spHandle.RequestData.zakl_dan1 = this.m_spHandle.ToMinorUnits(ZaklDPHz);
-                this.m_spHandle.RequestData.dan1Specified = true;
-                this.m_spHandle.RequestData.dan1 = this.m_spHandle.ToMinorUnits(DPHz);
+                this.client.RequestData.zakl_dan2Specified = true;
+                this.client.RequestData.zakl_dan2 = this.client.RoundAmount(ZaklDPHs);
+                this.client.RequestData.dan2Specified = true;
+                this.client.RequestData.dan2 = this.client.RoundAmount(DPHs);
 
-                this.m_spHandle.RequestData.zakl_dan2Specified = true;
-                this.m_spHandle.RequestData.zakl_dan2 = this.m_spHandle.ToMinorUnits(ZaklDPHs);
-                this.m_spHandle.RequestData.dan2Specified = true;
-                this.m_spHandle.RequestData.dan2 = this.m_spHandle.ToMinorUnits(DPHs);
+                this.client.RequestData.zakl_dan3Specified = true;
+                this.client.RequestData.zakl_dan3 = this.client.RoundAmount(ZaklDPHt);
+                this.client.RequestData.dan3Specified = true;
+                this.client.RequestData.dan3 = this.client.RoundAmount(DPHt);
 
-                this.m_spHandle.RequestData.zakl_dan3Specified = true;
-                this.m_spHandle.RequestData.zakl_dan3 = this.m_spHandle.ToMinorUnits(ZaklDPHt);
-                this.m_spHandle.RequestData.dan3Specified = true;
-                this.m_spHandle.RequestData.dan3 = this.m_spHandle.ToMinorUnits(DPHt);
+                this.client.RequestData.cest_sluzSpecified = true;
+                this.client.RequestData.cest_sluz = this.client.RoundAmount(CelkemCest);
 
-                this.m_spHandle.RequestData.cest_sluzSpecified = true;
-                this.m_spHandle.RequestData.cest_sluz = this.m_spHandle.ToMinorUnits(CelkemCest);
-
-                this.m_spHandle.RequestData.pouzit_zboz1Specified = true;
-                this.m_spHandle.RequestData.pouzit_zboz1 = this.m_spHandle.ToMinorUnits(CelkemPouzitZ);
-                this.m_spHandle.RequestData.pouzit_zboz2Specified = true;
-                this.m_spHandle.RequestData.pouzit_zboz2 = this.m_spHandle.ToMinorUnits(CelkemPouzitS);
-                this.m_spHandle.RequestData.pouzit_zboz3Specified = true;
-                this.m_spHandle.RequestData.pouzit_zboz3 = this.m_spHandle.ToMinorUnits(CelkemPouzitT);
+                this.client.RequestData.pouzit_zboz1Specified = true;
+                this.client.RequestData.pouzit_zboz1 = this.client.RoundAmount(CelkemPouzitZ);
+                this.client.RequestData.pouzit_zboz2Specified = true;
+                this.client.RequestData.pouzit_zboz2 = this.client.RoundAmount(CelkemPouzitS);
+                this.client.RequestData.pouzit_zboz3Specified = true;
+                this.client.RequestData.pouzit_zboz3 = this.client.RoundAmount(CelkemPouzitT);
             }
 
-            this.m_spHandle.RequestData.urceno_cerp_zuctSpecified = true;
-            this.m_spHandle.RequestData.urceno_cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKCerpani);
+            this.client.RequestData.urceno_cerp_zuctSpecified = true;
+            this.client.RequestData.urceno_cerp_zuct = this.client.RoundAmount(CelkemKCerpani);
 
-            this.m_spHandle.RequestData.cerp_zuctSpecified = true;
-            this.m_spHandle.RequestData.cerp_zuct = this.m_spHandle.ToMinorUnits(CelkemKZuct);
+            this.client.RequestData.cerp_zuctSpecified = true;
+            this.client.RequestData.cerp_zuct = this.client.RoundAmount(CelkemKZuct);
 
             dtStart = DateTime.Now;
-            this.m_spHandle.ComputeControlCodes();
+            this.client.ComputeControlCodes();
             if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot53(), (DateTime.Now - dtStart).TotalSeconds));
-            if (this.m_spHandle.PkpValue != null)
+            if (this.client.PkpValue != null)
             {
-                sPKP = this.m_spHandle.PkpValue;
+                sPKP = this.client.PkpValue;
                 if (this.timeLoger) Console.WriteLine(StringTable.TextSlot54());
             }
 
-            if (this.m_spHandle.BkpValue != null)
+            if (this.client.BkpValue != null)
             {
-                sBKP = this.m_spHandle.BkpValue;
+                sBKP = this.client.BkpValue;
                 if (this.timeLoger) Console.WriteLine(StringTable.TextSlot55());
             }
 
@@ -338,9 +336,9 @@ namespace EETHelper
             {
                 dtStart = DateTime.Now;
                 if (this.timeLoger) Console.WriteLine(StringTable.TextSlot57());
-                flag = this.m_spHandle.Send();
+                flag = this.client.Send();
                 if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot58(), (DateTime.Now - dtStart).TotalSeconds));
-                this.sTrzba = this.m_spHandle.SignedRequest;
+                this.sTrzba = this.client.SignedRequest;
             }
             catch (Exception exception)
             {
@@ -349,19 +347,19 @@ namespace EETHelper
 
             if (flag)
             {
-                sFIK = this.m_spHandle.ResponseConfirmation.fik;
+                sFIK = this.client.ResponseConfirmation.fik;
 
-                List<OdpovedVarovaniType> arrVarovani = this.m_spHandle.ResponseWarnings;
+                List<OdpovedVarovaniType> arrVarovani = this.client.ResponseWarnings;
                 if (arrVarovani.Count > 0)
                 {
                     foreach (OdpovedVarovaniType objVarovani in arrVarovani)
                     {
-                        str.Append(String.Format(StringTable.TextSlot47(), objVarovani.kod_varov, this.m_spHandle.JoinText(objVarovani.Text, StringTable.TextSlot40())));
+                        str.Append(String.Format(StringTable.TextSlot47(), objVarovani.kod_varov, this.client.JoinText(objVarovani.Text, StringTable.TextSlot40())));
                     }
                 }
                 dtStart = DateTime.Now;
                 List<string> error;
-                flag = this.m_spHandle.VerifyResponse(out error);
+                flag = this.client.VerifyResponse(out error);
                 if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot59(), (DateTime.Now - dtStart).TotalSeconds));
                 if (!flag)
                 {
@@ -373,19 +371,19 @@ namespace EETHelper
                     flag = true;
                 }
             }
-            else if (this.m_spHandle.ResponseError != null)
+            else if (this.client.ResponseError != null)
             {
-                if (this.m_spHandle.ResponseError.kod > 0)
+                if (this.client.ResponseError.kod > 0)
                 {
                     sBKP = string.Empty;
                     sPKP = string.Empty;
                     sFIK = string.Empty;
                     if (this.timeLoger) Console.WriteLine(string.Format(StringTable.TextSlot60(), StringTable.TextSlot61()));
                 }
-                str.Append(String.Format(StringTable.TextSlot49(), this.m_spHandle.ResponseError.kod, this.m_spHandle.JoinText(this.m_spHandle.ResponseError.Text, StringTable.TextSlot40())));
+                str.Append(String.Format(StringTable.TextSlot49(), this.client.ResponseError.kod, this.client.JoinText(this.client.ResponseError.Text, StringTable.TextSlot40())));
             }
 
-            sOdpoved = this.m_spHandle.ResponseXml;
+            sOdpoved = this.client.ResponseXml;
             sHlaseni = str.ToString();
 
             return flag;
