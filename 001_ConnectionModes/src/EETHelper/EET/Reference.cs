@@ -246,7 +246,7 @@ namespace EETHelper.EET {
         private string dic_poplField;
         private string dic_poverujicihoField;
         private int id_provozField;
-        private string id_pokladField;
+        private string id_poklField;
         private string porad_cisField;
         private System.DateTime dat_trzbyField;
         private decimal celk_trzbaField;
@@ -311,10 +311,10 @@ namespace EETHelper.EET {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string id_pokl {
             get {
-                return this.id_pokladField;
+                return this.id_poklField;
             }
             set {
-                this.id_pokladField = value;
+                this.id_poklField = value;
             }
         }
         
