@@ -367,8 +367,8 @@ namespace ZenroVex
                 }
                 // The decimal comma becomes a dot in the result, so "12,50" is returned as
                 // "12.50".
-                this.GetValue = this.teValue.Text.ToString().Replace(",", ".");
-                this.GetValue2 = this.teValue2.Text.ToString().Replace(",", ".");
+                this.GetValue = this.teValue.Text.Replace(",", ".");
+                this.GetValue2 = this.teValue2.Text.Replace(",", ".");
                 // An empty second field returns "1".
                 if (this.teValue2.Text == "" || this.teValue2.Text == null)
                 {
