@@ -52,7 +52,7 @@ namespace ZenroVex
             this.paticka = main.iniSettings.IniReadValue("SettingsGlobal", "strPatickaUctenky");
             this.logo = File.Exists(main.dataPath + "logo.png");
 
-            DataRow p = main.DbTable("SELECT * FROM prodejArchiv WHERE ID = @p0", uctenkaID).Rows[0];
+            DataRow uctenka = main.DbTable("SELECT * FROM prodejArchiv WHERE ID = @p0", uctenkaID).Rows[0];
             DataTable polozky = main.DbTable("SELECT Nazev, MJ, Cena, SazbaDPH, Mnozstvi, Sleva, CenaCelkem FROM uctenkaArchiv WHERE UctenkaID = @p0 ORDER BY ID", uctenkaID);
             polozky.Columns.Add("DPH", typeof(string));
             foreach (DataRow r in polozky.Rows)
@@ -60,9 +60,9 @@ namespace ZenroVex
                 r["DPH"] = main.PismenoDPH(Convert.ToDecimal(r["SazbaDPH"]));
             }
             this.DataSource = polozky;
-            this.povinnostEET = Convert.ToBoolean(p["OdeslatEET"]);
-            string zpusob = Convert.ToString(p["ZpusobPlatby"]);
-            decimal cena = Convert.ToDecimal(p["Cena"]), stravenkami = Convert.ToDecimal(p["Stravenkami"]), prijato = Convert.ToDecimal(p["Prijato"]);
+            this.povinnostEET = Convert.ToBoolean(uctenka["OdeslatEET"]);
+            string zpusob = Convert.ToString(uctenka["ZpusobPlatby"]);
+            decimal cena = Convert.ToDecimal(uctenka["Cena"]), stravenkami = Convert.ToDecimal(uctenka["Stravenkami"]), prijato = Convert.ToDecimal(uctenka["Prijato"]);
             decimal kPlatbe = Form1.KPlatbe(zpusob, cena, stravenkami);
             bool sDPH = this.platceDPH && !main.SettingsTiskBezDPH;
 
@@ -78,8 +78,8 @@ namespace ZenroVex
             this.subBandHlavicka.Visible = !string.IsNullOrEmpty(this.hlavicka) && !this.kratkaUctenka;
             this.xrLabelHlavicka.Text = this.hlavicka;
             this.xrLabelUctenkaDoklad.Text = this.platceDPH ? "Daňový doklad č." : "Účtenka č.";
-            this.xrLabelUctenkaID.Text = Convert.ToString(p["Cislo"]);
-            this.xrLabelDate.Text = "Datum: " + p["Datum"];
+            this.xrLabelUctenkaID.Text = Convert.ToString(uctenka["Cislo"]);
+            this.xrLabelDate.Text = "Datum: " + uctenka["Datum"];
 
             this.xrLabelShortDPH.Visible = sDPH;
             if (this.kratkaUctenka)
@@ -116,12 +116,12 @@ namespace ZenroVex
             List<string> eet = new List<string> { main.SettingsBeznyRezimET ? "Tržba evidována v běžném režimu" : "Tržba evidována ve zjednodušeném režimu" };
             foreach (string kod in new[] { "FIK", "BKP", "PKP" })
             {
-                if (Convert.ToString(p[kod]) != "")
+                if (Convert.ToString(uctenka[kod]) != "")
                 {
-                    eet.Add(kod + ": " + p[kod]);
+                    eet.Add(kod + ": " + uctenka[kod]);
                 }
             }
-            if (Convert.ToString(p["FIK"]) == "")
+            if (Convert.ToString(uctenka["FIK"]) == "")
             {
                 eet.Add("Tržba dosud nebyla odeslána do EET.");
             }
