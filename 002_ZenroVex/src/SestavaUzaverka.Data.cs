@@ -172,7 +172,7 @@ namespace ZenroVex
                 new[] { this.xrLabel50, this.xrLabelCDPHsText, this.xrLabelCSazbaSnizena2, this.xrLabelCSazbaOsvobozena } })
             {
                 string[] oznaceni = { "Z", "S", "T", "0" };
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < oznaceni.Length; i++)
                 {
                     sazby[i].Text = (sazbyPasem.ContainsKey(oznaceni[i]) ? sazbyPasem[oznaceni[i]] : 0m).ToString("0.##") + " %";
                 }
@@ -207,7 +207,7 @@ namespace ZenroVex
         /// </summary>
         private static void VyplnDPH(XRLabel[] labely, decimal[] hodnoty)
         {
-            for (int i = 0; i < 7; i++) labely[i].Text = Kc(hodnoty[i]);
+            for (int i = 0; i < hodnoty.Length; i++) labely[i].Text = Kc(hodnoty[i]);
             labely[7].Text = Kc(0m);
             decimal zaklad = hodnoty[0] + hodnoty[1] + hodnoty[3] + hodnoty[5];
             decimal dan = hodnoty[2] + hodnoty[4] + hodnoty[6];
