@@ -395,7 +395,7 @@ namespace ZenroVex {
             this.kbtN9 = new DevExpress.XtraEditors.SimpleButton();
             this.kbtN8 = new DevExpress.XtraEditors.SimpleButton();
             this.kbtN7 = new DevExpress.XtraEditors.SimpleButton();
-            this.kcbPDHZ = new DevExpress.XtraEditors.CheckButton();
+            this.kcbDPHZ = new DevExpress.XtraEditors.CheckButton();
             this.dpStoly = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();

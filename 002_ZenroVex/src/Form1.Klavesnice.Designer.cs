@@ -71,7 +71,7 @@ namespace ZenroVex
             pcKeyboard.Controls.Add(kbtN9);
             pcKeyboard.Controls.Add(kbtN8);
             pcKeyboard.Controls.Add(kbtN7);
-            pcKeyboard.Controls.Add(kcbPDHZ);
+            pcKeyboard.Controls.Add(kcbDPHZ);
             pcKeyboard.Location = new System.Drawing.Point(0, 0);
             pcKeyboard.LookAndFeel.Style = LookAndFeelStyle.UltraFlat;
             pcKeyboard.LookAndFeel.UseDefaultLookAndFeel = false;

@@ -40,7 +40,7 @@ namespace ZenroVex
             {
                 if (e.KeyCode == Keys.Enter) { this.PridejZRadku(this.gvPriceList, this.gvPriceList.FocusedRowHandle); e.Handled = true; }
             };
-            this.barCheckItemDPHZ.Caption = this.kcbPDHZ.Text = this.SazbaDPH("Z").ToString("0.##") + "%";
+            this.barCheckItemDPHZ.Caption = this.kcbDPHZ.Text = this.SazbaDPH("Z").ToString("0.##") + "%";
             this.barCheckItemDPHS.Caption = this.kcbDPHS.Text = this.SazbaDPH("S").ToString("0.##") + "%";
             this.barCheckItemDPHT.Caption = this.kcbDPHT.Text = this.SazbaDPH("T").ToString("0.##") + "%";
             this.barCheckItemDPH0.Caption = this.kcbDPH0.Text = this.SazbaDPH("0").ToString("0.##") + "%";
@@ -310,7 +310,7 @@ namespace ZenroVex
                 : this.barCheckItemInputKod.Checked ? "Zadejte kód" : this.barCheckItemInputPlu.Checked ? "Zadejte PLU" : "Zadejte EAN";
             bool dph = cena && this.SettingsPlatceDPH;
             this.barDPH.Enabled = this.barCheckItemDPHZ.Enabled = this.barCheckItemDPHS.Enabled = this.barCheckItemDPHT.Enabled = this.barCheckItemDPH0.Enabled = dph;
-            this.kcbPDHZ.Enabled = this.kcbDPHS.Enabled = this.kcbDPHT.Enabled = this.kcbDPH0.Enabled = dph;
+            this.kcbDPHZ.Enabled = this.kcbDPHS.Enabled = this.kcbDPHT.Enabled = this.kcbDPH0.Enabled = dph;
             this.teCheckoutByKod.Focus();
         }
 
@@ -340,11 +340,11 @@ namespace ZenroVex
         private void kcbPLU_CheckedChanged(object sender, EventArgs e) { this.RezimZadavani(this.kcbPLU, this.barCheckItemInputPlu); }
         private void kcbKod_CheckedChanged(object sender, EventArgs e) { this.RezimZadavani(this.kcbKod, this.barCheckItemInputKod); }
 
-        private void barCheckItemDPHZ_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { this.RezimZadavani(this.barCheckItemDPHZ, this.kcbPDHZ); }
+        private void barCheckItemDPHZ_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { this.RezimZadavani(this.barCheckItemDPHZ, this.kcbDPHZ); }
         private void barCheckItemDPHS_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { this.RezimZadavani(this.barCheckItemDPHS, this.kcbDPHS); }
         private void barCheckItemDPHT_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { this.RezimZadavani(this.barCheckItemDPHT, this.kcbDPHT); }
         private void barCheckItemDPH0_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e) { this.RezimZadavani(this.barCheckItemDPH0, this.kcbDPH0); }
-        private void kcbPDHZ_CheckedChanged(object sender, EventArgs e) { this.RezimZadavani(this.kcbPDHZ, this.barCheckItemDPHZ); }
+        private void kcbDPHZ_CheckedChanged(object sender, EventArgs e) { this.RezimZadavani(this.kcbDPHZ, this.barCheckItemDPHZ); }
         private void kcbDPH0_CheckedChanged(object sender, EventArgs e) { this.RezimZadavani(this.kcbDPH0, this.barCheckItemDPH0); }
         private void kcbDPHT_CheckedChanged(object sender, EventArgs e) { this.RezimZadavani(this.kcbDPHT, this.barCheckItemDPHT); }
         private void kcbDPHS_CheckedChanged(object sender, EventArgs e) { this.RezimZadavani(this.kcbDPHS, this.barCheckItemDPHS); }

@@ -340,7 +340,7 @@ namespace ZenroVex
         private DevExpress.XtraEditors.SimpleButton kbtN9;
         private DevExpress.XtraEditors.SimpleButton kbtN8;
         private DevExpress.XtraEditors.SimpleButton kbtN7;
-        private DevExpress.XtraEditors.CheckButton kcbPDHZ;
+        private DevExpress.XtraEditors.CheckButton kcbDPHZ;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageMoney;
         private DevExpress.XtraBars.BarCheckItem barCheckItemDPH0;
         private DevExpress.XtraBars.BarSubItem barWorkspace;
