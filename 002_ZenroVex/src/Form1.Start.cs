@@ -101,7 +101,6 @@ namespace ZenroVex
         /// </summary>
         private void NastavCesty()
         {
-            string program = programPath;
             string slozka = Environment.GetEnvironmentVariable("ZENROVEX_DATA");
             string[] args = Environment.GetCommandLineArgs();
             for (int i = 0; i < args.Length - 1; i++)
@@ -109,13 +108,13 @@ namespace ZenroVex
                 if (args[i] == "--data") slozka = args[i + 1];
             }
             char sep = Path.DirectorySeparatorChar;
-            this.rootPath = Path.GetFullPath(string.IsNullOrEmpty(slozka) ? program : slozka).TrimEnd(sep) + sep;
+            this.rootPath = Path.GetFullPath(string.IsNullOrEmpty(slozka) ? programPath : slozka).TrimEnd(sep) + sep;
             this.dataPath = this.rootPath + "data" + sep;
             this.archivPath = this.dataPath + "archiv" + sep;
             this.regPath = this.rootPath + "reg" + sep;
             Directory.CreateDirectory(this.archivPath);
             Directory.CreateDirectory(this.regPath);
-            foreach (string soubor in Directory.Exists(program + "data") ? Directory.GetFiles(program + "data", "*.ini") : new string[0])
+            foreach (string soubor in Directory.Exists(programPath + "data") ? Directory.GetFiles(programPath + "data", "*.ini") : new string[0])
             {
                 if (!File.Exists(this.dataPath + Path.GetFileName(soubor)))
                 {
