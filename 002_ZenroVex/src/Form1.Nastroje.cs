@@ -93,8 +93,8 @@ namespace ZenroVex
                 }
             }
             // NactiNastaveni nastaví i okno podle ini: nejdřív tam zapsat jeho nynější polohu
-            Rectangle okno2 = this.WindowState == FormWindowState.Normal ? this.Bounds : this.RestoreBounds;
-            this.iniSettingsEx.IniWriteValue("SettingsExInternal", "Okno", string.Join(";", okno2.X, okno2.Y, okno2.Width, okno2.Height, this.WindowState == FormWindowState.Maximized ? 1 : 0));
+            Rectangle poloha = this.WindowState == FormWindowState.Normal ? this.Bounds : this.RestoreBounds;
+            this.iniSettingsEx.IniWriteValue("SettingsExInternal", "Okno", string.Join(";", poloha.X, poloha.Y, poloha.Width, poloha.Height, this.WindowState == FormWindowState.Maximized ? 1 : 0));
             this.NactiNastaveni();
             this.dsSqlPokladnickaCenik.Fill();
         }

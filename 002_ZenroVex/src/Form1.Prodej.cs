@@ -401,9 +401,9 @@ namespace ZenroVex
 
         private void pcKeyboard_Resize(object sender, EventArgs e) { this.pcKeyboard_SizeChanged(sender, e); }
 
-        private void UkazMenu(Control u, DevExpress.XtraBars.PopupMenu menu)
+        private void UkazMenu(Control tlacitko, DevExpress.XtraBars.PopupMenu menu)
         {
-            menu.ShowPopup(u.PointToScreen(new Point(0, u.Height)));
+            menu.ShowPopup(tlacitko.PointToScreen(new Point(0, tlacitko.Height)));
         }
 
         private void kbtMenu_Click(object sender, EventArgs e) { this.UkazMenu(this.kbtMenu, this.popupMenuKeyboard); }
@@ -545,7 +545,7 @@ namespace ZenroVex
             }
         }
 
-        private void FunkceUctenky(Control u)
+        private void FunkceUctenky(Control tlacitko)
         {
             if (this.gvCheckout.FocusedRowHandle < 0)
             {
@@ -554,7 +554,7 @@ namespace ZenroVex
             }
             DevExpress.Utils.Menu.DXPopupMenu menu = new DevExpress.Utils.Menu.DXPopupMenu();
             menu.Items.AddRange(this.checkoutMenuItems);
-            menu.ShowPopup(u, new Point(0, u.Height));
+            menu.ShowPopup(tlacitko, new Point(0, tlacitko.Height));
         }
 
         private void kbtFunkceUctenky_Click(object sender, EventArgs e) { this.FunkceUctenky(this.kbtFunkceUctenky); }
