@@ -461,7 +461,7 @@ namespace ZenroVex
                     {
                         continue;
                     }
-                    string spravne = datum.ToString("dd.MM.yyyy HH:mm:ss", CultureInfo.InvariantCulture);
+                    string spravne = datum.ToString(FormatDatumu, CultureInfo.InvariantCulture);
                     if (spravne != Convert.ToString(r["Datum"]))
                     {
                         opraveno += this.DbExec("UPDATE " + s[0] + " SET " + s[1] + " = @p0 WHERE ID = @p1", spravne, r["ID"]);

@@ -45,7 +45,7 @@ namespace ZenroVex
                     return;
                 }
                 this.DbExec("INSERT INTO pokladna (Datum, Castka, Typ, Uzivatel) VALUES (@p0, @p1, @p2, @p3)",
-                    DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss", CultureInfo.InvariantCulture), castka, dialog.Hotovost ? "Hotovost" : "Stravenky", this.UserName);
+                    DateTime.Now.ToString(FormatDatumu, CultureInfo.InvariantCulture), castka, dialog.Hotovost ? "Hotovost" : "Stravenky", this.UserName);
             }
         }
 
