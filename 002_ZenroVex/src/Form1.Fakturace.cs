@@ -548,7 +548,7 @@ namespace ZenroVex
             this.ObnovFaktury(0);
         }
 
-        private void btnFakruryCancel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnFakturyCancel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.ZrusitZmeny(true);
         }

@@ -509,7 +509,7 @@ namespace ZenroVex
 			superToolTip123.Items.Add(toolTipSeparatorItem26);
 			superToolTip123.Items.Add(toolTipTitleItem134);
 			btnFakturyCancel.SuperTip = superToolTip123;
-			btnFakturyCancel.ItemClick += btnFakruryCancel_ItemClick;
+			btnFakturyCancel.ItemClick += btnFakturyCancel_ItemClick;
 			// 
 			// btnFakturyNacistZAres
 			// 
