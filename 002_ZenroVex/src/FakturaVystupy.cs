@@ -206,20 +206,20 @@ namespace ZenroVex
             for (int i = 0; i < sloupce.Length; i++)
                 Popisek(d, "", x[i], 0, sirka[i], 16, 8.5f, false, i == 0 || i == 2 ? TextAlignment.TopLeft : TextAlignment.TopRight).DataBindings.Add(new XRBinding("Text", null, polozky.Columns[i].ColumnName));
 
-            Band p2 = Pas<ReportFooterBand>(r);
-            p2.Controls.Add(new XRLine { LocationFloat = new PointFloat(0, 0), SizeF = new SizeF(w, 4) });
+            Band paticka = Pas<ReportFooterBand>(r);
+            paticka.Controls.Add(new XRLine { LocationFloat = new PointFloat(0, 0), SizeF = new SizeF(w, 4) });
             y = 8;
             var rekapitulace = platce ? this.RekapitulaceDPH(f) : new List<Tuple<decimal, decimal, decimal>>();
             if (rekapitulace.Count > 0)
             {
-                Popisek(p2, "Rekapitulace DPH", 0, y, 150, 16, 8.5f, true);
+                Popisek(paticka, "Rekapitulace DPH", 0, y, 150, 16, 8.5f, true);
                 string[] hr = { "Sazba", "Základ", "DPH", "Celkem" };
-                for (int i = 0; i < 4; i++) Popisek(p2, hr[i], 150 + i * 90, y, 85, 16, 8.5f, true, TextAlignment.TopRight);
+                for (int i = 0; i < 4; i++) Popisek(paticka, hr[i], 150 + i * 90, y, 85, 16, 8.5f, true, TextAlignment.TopRight);
                 foreach (var s in rekapitulace)
                 {
                     y += 16;
                     string[] v = { s.Item1.ToString("0.##", cz) + " %", Kc(s.Item2), Kc(s.Item3), Kc(s.Item2 + s.Item3) };
-                    for (int i = 0; i < 4; i++) Popisek(p2, v[i], 150 + i * 90, y, 85, 16, 8.5f, false, TextAlignment.TopRight);
+                    for (int i = 0; i < 4; i++) Popisek(paticka, v[i], 150 + i * 90, y, 85, 16, 8.5f, false, TextAlignment.TopRight);
                 }
                 y += 24;
             }
@@ -231,14 +231,14 @@ namespace ZenroVex
             foreach (var s in soucty)
             {
                 bool tucne = s.Item1 == "K úhradě";
-                Popisek(p2, s.Item1 + ":", 420, y, 180, tucne ? 20 : 16, tucne ? 11 : 8.5f, tucne, TextAlignment.TopRight);
-                Popisek(p2, Kc(s.Item2) + " Kč", 600, y, 147, tucne ? 20 : 16, tucne ? 11 : 8.5f, tucne, TextAlignment.TopRight);
+                Popisek(paticka, s.Item1 + ":", 420, y, 180, tucne ? 20 : 16, tucne ? 11 : 8.5f, tucne, TextAlignment.TopRight);
+                Popisek(paticka, Kc(s.Item2) + " Kč", 600, y, 147, tucne ? 20 : 16, tucne ? 11 : 8.5f, tucne, TextAlignment.TopRight);
                 y += tucne ? 24 : 16;
             }
-            if (B(f["preneseniDPH"])) y += Popisek(p2, "Daň odvede zákazník (přenesení daňové povinnosti, § 92a zákona o DPH), kód plnění " + S(f["kodPlneni"]), 0, y, w).HeightF + 4;
-            if (S(f["textPod"]) != "") y += Popisek(p2, S(f["textPod"]), 0, y + 6, w).HeightF + 10;
-            Popisek(p2, "Vystavil: " + S(f["vystavil"]), 0, y + 10, w);
-            p2.HeightF = y + 30;
+            if (B(f["preneseniDPH"])) y += Popisek(paticka, "Daň odvede zákazník (přenesení daňové povinnosti, § 92a zákona o DPH), kód plnění " + S(f["kodPlneni"]), 0, y, w).HeightF + 4;
+            if (S(f["textPod"]) != "") y += Popisek(paticka, S(f["textPod"]), 0, y + 6, w).HeightF + 10;
+            Popisek(paticka, "Vystavil: " + S(f["vystavil"]), 0, y + 10, w);
+            paticka.HeightF = y + 30;
             return r;
         }
 
