@@ -221,8 +221,8 @@ namespace ZenroVex
                 decimal zaklad = f.cenySDPH ? suma - dan : suma;
                 if (f.preneseniDPH) dan = 0m;
                 celkem += zaklad + dan;
-                DataRow r0 = sazba == 0m ? null : platne.FirstOrDefault(r => Castka(r["Sazba"]) == sazba) ?? dph.Rows.Cast<DataRow>().FirstOrDefault(r => Castka(r["Sazba"]) == sazba);
-                switch (r0 == null ? (sazba == 0m ? "0" : "Z") : Convert.ToString(r0["Oznaceni"]))
+                DataRow radekSazby = sazba == 0m ? null : platne.FirstOrDefault(r => Castka(r["Sazba"]) == sazba) ?? dph.Rows.Cast<DataRow>().FirstOrDefault(r => Castka(r["Sazba"]) == sazba);
+                switch (radekSazby == null ? (sazba == 0m ? "0" : "Z") : Convert.ToString(radekSazby["Oznaceni"]))
                 {
                     case "Z": f.dphZaklZ += zaklad; f.dphZ += dan; break;
                     case "S": f.dphZaklS += zaklad; f.dphS += dan; break;
@@ -243,7 +243,7 @@ namespace ZenroVex
         /// </summary>
         public Faktura Prevod(int id, TypFaktury typ)
         {
-            Faktura z = this.Nacti(id);
+            Faktura zdroj = this.Nacti(id);
             Faktura f = this.Nacti(id);
             Faktura nova = this.Nova();
             f.ID = f.UctenkaID = 0;
@@ -252,18 +252,18 @@ namespace ZenroVex
             f.varSym = f.cisloDokladu.ToString(CultureInfo.InvariantCulture);
             f.datumVystaveni = nova.datumVystaveni;
             f.datumUskutecneni = nova.datumUskutecneni;
-            f.datumSplatnosti = nova.datumVystaveni + (z.datumSplatnosti - z.datumVystaveni);
+            f.datumSplatnosti = nova.datumVystaveni + (zdroj.datumSplatnosti - zdroj.datumVystaveni);
             f.uhrazenoKc = 0m;
             f.uhrazenoVse = false;
-            f.castkaZalohy = z.typDokladu == TypFaktury.Proforma && typ == TypFaktury.Faktura ? z.uhrazenoKc : 0m;
-            if (typ == TypFaktury.Dobropis && z.typDokladu != TypFaktury.Dobropis)
+            f.castkaZalohy = zdroj.typDokladu == TypFaktury.Proforma && typ == TypFaktury.Faktura ? zdroj.uhrazenoKc : 0m;
+            if (typ == TypFaktury.Dobropis && zdroj.typDokladu != TypFaktury.Dobropis)
             {
-                f.textPod = ("Opravný daňový doklad k faktuře č. " + z.prefix + z.cisloDokladu + "\r\n" + z.textPod).Trim();
+                f.textPod = ("Opravný daňový doklad k faktuře č. " + zdroj.prefix + zdroj.cisloDokladu + "\r\n" + zdroj.textPod).Trim();
             }
             this.Uloz(f);
-            decimal znamenko = typ == TypFaktury.Dobropis && z.typDokladu != TypFaktury.Dobropis ? -1m : 1m;
+            decimal znamenko = typ == TypFaktury.Dobropis && zdroj.typDokladu != TypFaktury.Dobropis ? -1m : 1m;
             this.main.DbExec("INSERT INTO uctenkaArchiv (UctenkaID, " + SloupcePolozky + ") SELECT @p0, Kod, EAN, PLU, Nazev, MJ, Skupina, Cena, CenaNakup, SazbaDPH, Mnozstvi * @p2, Sleva, CenaCelkem * @p2, EETSpec FROM uctenkaArchiv WHERE UctenkaID = @p1 ORDER BY ID",
-                f.UctenkaID, z.UctenkaID, znamenko);
+                f.UctenkaID, zdroj.UctenkaID, znamenko);
             this.Odepis("UctenkaID = @p0", f.UctenkaID, 1);
             this.Prepocitej(f, this.Polozky(f.UctenkaID));
             this.Uloz(f);
