@@ -675,24 +675,24 @@ namespace ZenroVex
         }
 
         // Party: identifikace (IČ), název, adresa (ulice a číslo domu zvlášť), DIČ, kontakt.
-        private static void Strana(XmlElement rodic, DataRow f, string p, string nazev, string kontakt)
+        private static void Strana(XmlElement rodic, DataRow f, string predpona, string nazev, string kontakt)
         {
             XmlElement party = Prvek(rodic, "Party", null);
-            Prvek(Prvek(party, "PartyIdentification", null), "ID", p == "prij" ? "" : S(f[p + "IC"]));
+            Prvek(Prvek(party, "PartyIdentification", null), "ID", predpona == "prij" ? "" : S(f[predpona + "IC"]));
             Prvek(Prvek(party, "PartyName", null), "Name", nazev);
             XmlElement adresa = Prvek(party, "PostalAddress", null);
-            Match m = Regex.Match(S(f[p + "Ulice"]), @"^(.*?)\s+(\d+\S*)$");
-            Prvek(adresa, "StreetName", m.Success ? m.Groups[1].Value : S(f[p + "Ulice"]));
+            Match m = Regex.Match(S(f[predpona + "Ulice"]), @"^(.*?)\s+(\d+\S*)$");
+            Prvek(adresa, "StreetName", m.Success ? m.Groups[1].Value : S(f[predpona + "Ulice"]));
             Prvek(adresa, "BuildingNumber", m.Success ? m.Groups[2].Value : "");
-            Prvek(adresa, "CityName", S(f[p + "Misto"]));
-            Prvek(adresa, "PostalZone", S(f[p + "PSC"]));
+            Prvek(adresa, "CityName", S(f[predpona + "Misto"]));
+            Prvek(adresa, "PostalZone", S(f[predpona + "PSC"]));
             XmlElement zeme = Prvek(adresa, "Country", null);
             Prvek(zeme, "IdentificationCode", "CZ");
             Prvek(zeme, "Name", "Česká republika");
-            if (p != "prij" && S(f[p + "DIC"]) != "")
+            if (predpona != "prij" && S(f[predpona + "DIC"]) != "")
             {
                 XmlElement dph = Prvek(party, "PartyTaxScheme", null);
-                Prvek(dph, "CompanyID", S(f[p + "DIC"]));
+                Prvek(dph, "CompanyID", S(f[predpona + "DIC"]));
                 Prvek(dph, "TaxScheme", "VAT");
             }
             if (kontakt != "") Prvek(Prvek(party, "Contact", null), "Name", kontakt);
