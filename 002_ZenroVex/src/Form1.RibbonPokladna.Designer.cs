@@ -257,7 +257,7 @@ namespace ZenroVex
             this.barCheckItemDPHZ.CheckStyle = DevExpress.XtraBars.BarCheckStyles.Radio;
             this.barCheckItemDPHZ.GroupIndex = 2;
             this.barCheckItemDPHZ.Id = 9;
-            this.barCheckItemDPHZ.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.ShiftKey | System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Control));
+            this.barCheckItemDPHZ.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.D1 | System.Windows.Forms.Keys.Control));
             this.barCheckItemDPHZ.Name = "barCheckItemDPHZ";
             this.barCheckItemDPHZ.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItemDPHZ_CheckedChanged);
 
@@ -266,7 +266,7 @@ namespace ZenroVex
             this.barCheckItemDPHS.CheckStyle = DevExpress.XtraBars.BarCheckStyles.Radio;
             this.barCheckItemDPHS.GroupIndex = 2;
             this.barCheckItemDPHS.Id = 10;
-            this.barCheckItemDPHS.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.ShiftKey | System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Control));
+            this.barCheckItemDPHS.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.D2 | System.Windows.Forms.Keys.Control));
             this.barCheckItemDPHS.Name = "barCheckItemDPHS";
             this.barCheckItemDPHS.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItemDPHS_CheckedChanged);
 
@@ -275,7 +275,7 @@ namespace ZenroVex
             this.barCheckItemDPHT.CheckStyle = DevExpress.XtraBars.BarCheckStyles.Radio;
             this.barCheckItemDPHT.GroupIndex = 2;
             this.barCheckItemDPHT.Id = 11;
-            this.barCheckItemDPHT.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.ShiftKey | System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Control));
+            this.barCheckItemDPHT.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.D3 | System.Windows.Forms.Keys.Control));
             this.barCheckItemDPHT.Name = "barCheckItemDPHT";
             this.barCheckItemDPHT.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItemDPHT_CheckedChanged);
 
@@ -345,7 +345,7 @@ namespace ZenroVex
             this.barCheckItemDPH0.Caption = "0%";
             this.barCheckItemDPH0.GroupIndex = 2;
             this.barCheckItemDPH0.Id = 19;
-            this.barCheckItemDPH0.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.MButton | System.Windows.Forms.Keys.ShiftKey | System.Windows.Forms.Keys.Space | System.Windows.Forms.Keys.Control));
+            this.barCheckItemDPH0.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.D4 | System.Windows.Forms.Keys.Control));
             this.barCheckItemDPH0.Name = "barCheckItemDPH0";
             this.barCheckItemDPH0.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItemDPH0_CheckedChanged);
 
