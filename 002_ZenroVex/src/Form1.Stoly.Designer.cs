@@ -326,7 +326,7 @@ namespace ZenroVex
             this.kcbDPHZ.Location = new System.Drawing.Point(13, 16);
             this.kcbDPHZ.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
             this.kcbDPHZ.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.kcbDPHZ.Name = "kcbPDHZ";
+            this.kcbDPHZ.Name = "kcbDPHZ";
             this.kcbDPHZ.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
             this.kcbDPHZ.Size = new System.Drawing.Size(50, 50);
             this.kcbDPHZ.TabIndex = 41;
