@@ -82,10 +82,7 @@ namespace DevExpress.Utils
             if (font != null || fontSizeDelta != 0) c.Font = GetFont(c.Parent?.Font ?? System.Windows.Forms.Control.DefaultFont);
         }
     }
-}
 
-namespace DevExpress.Utils
-{
     public struct PointFloat
     {
         public PointFloat(float x, float y) { X = x; Y = y; }

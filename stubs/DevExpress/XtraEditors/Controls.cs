@@ -147,16 +147,10 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl() { AutoScroll = true; Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-}
 
-namespace DevExpress.XtraEditors
-{
     public enum TileItemContentAlignment { Default, TopLeft, TopRight, MiddleCenter, BottomRight, Manual }
     public enum TileItemBorderVisibility { Auto, Always }
-}
 
-namespace DevExpress.XtraEditors
-{
     // The DataBindings.AddRange call form used on editors in designer code.
     public static class DataBindingsExtensions
     {

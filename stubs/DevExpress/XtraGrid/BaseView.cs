@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraGrid.Views.Base (BaseView, ColumnView: rows of the bound list, focus, filter, events).
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;

@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraPrinting's PDF export: a minimal PDF, one page per rendered page, standard Type1 Helvetica.
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
