@@ -190,18 +190,18 @@ namespace DevExpress.XtraGrid.Views.Tile
             {
                 if (string.IsNullOrEmpty(el.Text)) continue;
                 Font font = el.Appearance.Normal.GetFont(item.AppearanceItem.Normal.GetFont(Font));
-                string a = el.TextAlignment.ToString();
+                string alignment = el.TextAlignment.ToString();
                 Rectangle r = Rectangle.Inflate(ClientRectangle, -6, -4);
                 TextFormatFlags f = TextFormatFlags.NoPrefix | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis;
-                if (a == "Manual") r = new Rectangle(r.X + el.TextLocation.X, r.Y + el.TextLocation.Y, r.Width - el.TextLocation.X, r.Height - el.TextLocation.Y);
-                f |= a.EndsWith("Right") ? TextFormatFlags.Right : a.EndsWith("Center") ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
-                f |= a.StartsWith("Bottom") ? TextFormatFlags.Bottom : a.StartsWith("Middle") ? TextFormatFlags.VerticalCenter : TextFormatFlags.Top;
+                if (el.TextAlignment == TileItemContentAlignment.Manual) r = new Rectangle(r.X + el.TextLocation.X, r.Y + el.TextLocation.Y, r.Width - el.TextLocation.X, r.Height - el.TextLocation.Y);
+                f |= alignment.EndsWith("Right") ? TextFormatFlags.Right : alignment.EndsWith("Center") ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+                f |= alignment.StartsWith("Bottom") ? TextFormatFlags.Bottom : alignment.StartsWith("Middle") ? TextFormatFlags.VerticalCenter : TextFormatFlags.Top;
                 TextRenderer.DrawText(g, el.Text, font, r, First(el.Appearance.Normal.ForeColor, fore), f);
             }
             Color border = view.FocusedRowHandle == item.RowHandle ? First(view.Appearance.ItemFocused.BorderColor, view.FocusBorderColor) : Color.Empty;
             if (!border.IsEmpty)
                 using (var pen = new Pen(border, 2)) g.DrawRectangle(pen, 1, 1, Width - 2, Height - 2);
-            else if (view.OptionsTiles.ItemBorderVisibility.ToString() == "Always")
+            else if (view.OptionsTiles.ItemBorderVisibility == TileItemBorderVisibility.Always)
                 using (var pen = new Pen(First(view.Appearance.ItemNormal.BorderColor, SystemColors.ControlDark))) g.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
         }
     }
