@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Text;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 using ZenroVex;
@@ -50,18 +48,7 @@ namespace Tests
         {
             MemoryStream pdf = new MemoryStream();
             new SestavaUctenka(main, id).ExportToPdf(pdf);
-            const string extra = "ČčĎďĚěŇňŘřŠšŤťŮůŽžĹĺĽľŔŕ€–—„“‚‘…•";
-            StringBuilder sb = new StringBuilder();
-            foreach (Match m in Regex.Matches(Encoding.ASCII.GetString(pdf.ToArray()), "<([0-9A-F]*)> Tj"))
-            {
-                for (int i = 0; i < m.Groups[1].Value.Length; i += 2)
-                {
-                    int b = Convert.ToInt32(m.Groups[1].Value.Substring(i, 2), 16);
-                    sb.Append(b >= 128 && b < 128 + extra.Length ? extra[b - 128] : (char)b);
-                }
-                sb.Append('|');
-            }
-            return sb.ToString();
+            return Pos.PdfText(pdf.ToArray());
         }
 
         [Fact]

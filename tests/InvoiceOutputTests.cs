@@ -5,10 +5,8 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
-using System.Xml.Schema;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -77,23 +75,6 @@ namespace Tests
             Pos.Pump();
         }
 
-        // Text PDF ze stand-inu: řetězce <hex> Tj v kódování WinAnsi, české znaky od kódu 128 v pořadí jeho /Differences.
-        private static string PdfText(string path)
-        {
-            const string extra = "ČčĎďĚěŇňŘřŠšŤťŮůŽžĹĺĽľŔŕ€–—„“‚‘…•";
-            var sb = new StringBuilder();
-            foreach (Match m in Regex.Matches(Encoding.ASCII.GetString(System.IO.File.ReadAllBytes(path)), "<([0-9A-F]*)> Tj"))
-            {
-                for (int i = 0; i < m.Groups[1].Value.Length; i += 2)
-                {
-                    int b = Convert.ToInt32(m.Groups[1].Value.Substring(i, 2), 16);
-                    sb.Append(b >= 128 && b < 128 + extra.Length ? extra[b - 128] : (char)b);
-                }
-                sb.Append('\n');
-            }
-            return sb.ToString();
-        }
-
         [Fact]
         public void PrintoutIsPreviewedAndItsPdfShowsEveryPartButThePrivateNote()
         {
@@ -105,7 +86,7 @@ namespace Tests
 
             string pdf = Path.Combine(folder, "f.pdf");
             Click(main, "btnFakturyExportPDF", Pos.Soubor(pdf), Pos.CloseMessage);
-            string text = PdfText(pdf);
+            string text = Pos.PdfText(File.ReadAllBytes(pdf));
             foreach (string part in new[] { "Faktura - daňový doklad č. FV2024001", "Dodavatel:", "Pekárna Zlatý klas s.r.o.", "DIČ: CZ12345678", "Plátce DPH", "Bankovní účet: 123456789/0800",
                 "Odběratel:", "Kavárna U Mostu", "Jan Novák", "602 00 Brno", "Příjemce:", "Sklad Brno-Jih", "Variabilní symbol: 2024001", "Konstantní symbol: 308", "Číslo objednávky: OBJ-7",
                 "Způsob úhrady: Převodem", "Datum vystavení: 1.3.2024", "Datum splatnosti: 15.3.2024", "Datum uskutečnění zdanitelného plnění: 1.3.2024",

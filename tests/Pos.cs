@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ZenroVex;
 
@@ -118,6 +120,24 @@ namespace Tests
             Messages.Add(box.Text + ": " + text);
             box.DialogResult = DialogResult.OK;
             box.Close();
+        }
+
+        // Text of a PDF from the stand-in: its <hex> Tj strings in WinAnsi, Czech letters from code 128 in the order of
+        // its /Differences; each string followed by '|'.
+        public static string PdfText(byte[] pdf)
+        {
+            const string extra = "ČčĎďĚěŇňŘřŠšŤťŮůŽžĹĺĽľŔŕ€–—„“‚‘…•";
+            StringBuilder sb = new StringBuilder();
+            foreach (Match m in Regex.Matches(Encoding.ASCII.GetString(pdf), "<([0-9A-F]*)> Tj"))
+            {
+                for (int i = 0; i < m.Groups[1].Value.Length; i += 2)
+                {
+                    int b = Convert.ToInt32(m.Groups[1].Value.Substring(i, 2), 16);
+                    sb.Append(b >= 128 && b < 128 + extra.Length ? extra[b - 128] : (char)b);
+                }
+                sb.Append('|');
+            }
+            return sb.ToString();
         }
     }
 }
