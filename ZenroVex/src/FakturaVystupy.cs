@@ -214,12 +214,12 @@ namespace ZenroVex
             {
                 Popisek(paticka, "Rekapitulace DPH", 0, y, 150, 16, 8.5f, true);
                 string[] hr = { "Sazba", "Základ", "DPH", "Celkem" };
-                for (int i = 0; i < 4; i++) Popisek(paticka, hr[i], 150 + i * 90, y, 85, 16, 8.5f, true, TextAlignment.TopRight);
+                for (int i = 0; i < hr.Length; i++) Popisek(paticka, hr[i], 150 + i * 90, y, 85, 16, 8.5f, true, TextAlignment.TopRight);
                 foreach (var s in rekapitulace)
                 {
                     y += 16;
                     string[] v = { s.Item1.ToString("0.##", cz) + " %", Kc(s.Item2), Kc(s.Item3), Kc(s.Item2 + s.Item3) };
-                    for (int i = 0; i < 4; i++) Popisek(paticka, v[i], 150 + i * 90, y, 85, 16, 8.5f, false, TextAlignment.TopRight);
+                    for (int i = 0; i < v.Length; i++) Popisek(paticka, v[i], 150 + i * 90, y, 85, 16, 8.5f, false, TextAlignment.TopRight);
                 }
                 y += 24;
             }
@@ -321,7 +321,7 @@ namespace ZenroVex
             foreach (DataRow f in faktury)
             {
                 decimal[] v = { D(f["castkaKPlatbe"]), D(f["uhrazenoKc"]), D(f["castkaKPlatbe"]) - D(f["uhrazenoKc"]) };
-                for (int i = 0; i < 3; i++) s[i] += v[i];
+                for (int i = 0; i < v.Length; i++) s[i] += v[i];
                 int dnu = (DateTime.Today - (Den(f["datumSplatnosti"]) ?? DateTime.Today).Date).Days;
                 t.Rows.Add(Cislo(f), Datum(f["datumVystaveni"]), Datum(f["datumSplatnosti"]), dnu > 0 ? dnu + " dnů" : "", S(f["odbNazev"]), Kc(v[0]), Kc(v[1]), Kc(v[2]));
             }
@@ -636,7 +636,7 @@ namespace ZenroVex
                 string[] hodnoty = { Castka(s.Item2), Castka(s.Item3), Castka(s.Item2 + s.Item3) };
                 string[] nazvy = { "TaxableAmount", "TaxAmount", "TaxInclusiveAmount" };
                 foreach (string predpona in new[] { "", "AlreadyClaimed", "Difference" })
-                    for (int i = 0; i < 3; i++) Prvek(st, predpona + nazvy[i], predpona == "AlreadyClaimed" ? "0.00" : hodnoty[i]);
+                    for (int i = 0; i < nazvy.Length; i++) Prvek(st, predpona + nazvy[i], predpona == "AlreadyClaimed" ? "0.00" : hodnoty[i]);
                 XmlElement kat = Prvek(st, "TaxCategory", null);
                 Prvek(kat, "Percent", s.Item1.ToString("0.##", inv));
                 Prvek(kat, "VATApplicable", sDani ? "true" : "false");
